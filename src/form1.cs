@@ -1,12 +1,13 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
+using System.IO;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 using Jam.Shell;
 namespace File_Explorer_PE
 {
-    [DesignerGenerated()]
     public partial class Form1 : Form
     {
         /// <summary>
@@ -31,6 +32,10 @@ namespace File_Explorer_PE
         /// </summary>
         private EventHandler<FileMatchEventArgs> m_fileMatchEventHandler;
         private m_UIAddPathToSelection uiDelegate;
+        /// <summary>
+        /// Adds a path to a selection list; the search hands found files on through it.
+        /// </summary>
+        private delegate void m_UIAddPathToSelection(string path);
 
         /// <summary>
         /// This container disposes every component added to it when the container itself is
@@ -282,5 +287,531 @@ namespace File_Explorer_PE
         private ShellAddressBar _ShellAddressBar1;
         private ShellAddressBar _ShellAddressBar_LeftPane;
         private ShellAddressBar _ShellAddressBar_RightPane;
+
+        public Form1()
+        {
+            InitializeComponent();
+            m_shellBrowser = new ShellBrowser();
+            // Each pane's tree, list, address bar and history strip follow one another through the pane's own
+            // connector; the preview follows the Explorer tab's list while its pane is shown.
+            ShellTreeView1.ShellControlConnector = ShellControlConnector1;
+            ShellListView1.ShellControlConnector = ShellControlConnector1;
+            ShellAddressBar1.ShellControlConnector = ShellControlConnector1;
+            shellHistory1.ShellControlConnector = ShellControlConnector1;
+            ShellFilePreview1.ShellControlConnector = ShellControlConnector1;
+            ShellTreeView_LeftPane.ShellControlConnector = ShellControlConnector_LeftPane;
+            ShellListView_LeftPane.ShellControlConnector = ShellControlConnector_LeftPane;
+            ShellAddressBar_LeftPane.ShellControlConnector = ShellControlConnector_LeftPane;
+            shellHistory_LeftPane.ShellControlConnector = ShellControlConnector_LeftPane;
+            ShellTreeView_RightPane.ShellControlConnector = ShellControlConnector_RightPane;
+            ShellListView_RightPane.ShellControlConnector = ShellControlConnector_RightPane;
+            ShellAddressBar_RightPane.ShellControlConnector = ShellControlConnector_RightPane;
+            shellHistory_RightPane.ShellControlConnector = ShellControlConnector_RightPane;
+            viewShowMultipleRoots.Checked = ShellTreeView1.MultipleRoots == MultipleRoots.Local;
+            KeyDown += OnForm1KeyDown;
+        }
+
+        private void ShellListView1_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
+        {
+            ToolStripStatusLabel.Text = ShellListView1.SelectedItems.Count.ToString() + " item(s) selected";
+        }
+
+        private void toolStripButtonUp_Click(object sender, EventArgs e)
+        {
+            DirectoryInfo parent = ShellListView1.Path.Length > 0 ? Directory.GetParent(ShellListView1.Path) : null;
+            if (parent != null)
+                ShellListView1.Path = parent.FullName;
+        }
+
+        private void ToolStripButtonRefresh_Click(object sender, EventArgs e)
+        {
+            ShellListView1.FullRefresh();
+        }
+
+        private void viewDetails_Click(object sender, EventArgs e)
+        {
+            ShellListView1.View = View.Details;
+        }
+
+        private void viewList_Click(object sender, EventArgs e)
+        {
+            ShellListView1.View = View.List;
+        }
+
+        private void viewTile_Click(object sender, EventArgs e)
+        {
+            ShellListView1.View = View.Tile;
+        }
+
+        private void viewThumbnails_Click(object sender, EventArgs e)
+        {
+            ShellListView1.ThumbnailSize = new Size(96, 96);
+            ShellListView1.View = View.LargeIcon;
+        }
+
+        private void viewLargeIcons_Click(object sender, EventArgs e)
+        {
+            ShellListView1.ThumbnailSize = new Size(32, 32);
+            ShellListView1.View = View.LargeIcon;
+        }
+
+        private void viewLargerIcons_Click(object sender, EventArgs e)
+        {
+            ShellListView1.ThumbnailSize = new Size(48, 48);
+            ShellListView1.View = View.LargeIcon;
+        }
+
+        private void viewExtraLarge_Click(object sender, EventArgs e)
+        {
+            ShellListView1.ThumbnailSize = new Size(256, 256);
+            ShellListView1.View = View.LargeIcon;
+        }
+
+        private void viewShowHiddenFiles_Click(object sender, EventArgs e)
+        {
+            viewShowHiddenFiles.Checked = !viewShowHiddenFiles.Checked;
+            ShellListView1.ShowHiddenFiles = viewShowHiddenFiles.Checked;
+        }
+
+        private void viewShowMultipleRoots_Click(object sender, EventArgs e)
+        {
+            viewShowMultipleRoots.Checked = !viewShowMultipleRoots.Checked;
+        }
+
+        private void viewShowMultipleRoots_CheckedChanged(object sender, EventArgs e)
+        {
+            ShellTreeView1.MultipleRoots = viewShowMultipleRoots.Checked ? MultipleRoots.Local : MultipleRoots.None;
+        }
+
+        private void viewShowParentFolderIcon_Click(object sender, EventArgs e)
+        {
+            viewShowParentFolderIcon.Checked = !viewShowParentFolderIcon.Checked;
+        }
+
+        private void viewShowParentFolderIcon_CheckedChanged(object sender, EventArgs e)
+        {
+            ShellListView1.ShowParentFolderIcon = viewShowParentFolderIcon.Checked;
+        }
+
+        private void folderDesktop_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.Desktop;
+        }
+
+        private void folderDocuments_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.Documents;
+        }
+
+        private void folderFavorites_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.Favorites;
+        }
+
+        private void folderMusic_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.Music;
+        }
+
+        private void folderVideos_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.Videos;
+        }
+
+        private void folderPictures_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.Pictures;
+        }
+
+        private void folderPrinters_Click(object sender, EventArgs e)
+        {
+            ShellListView1.SpecialFolder = ShellFolder.Printers;
+        }
+
+        private void folderStartMenu_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.StartMenu;
+        }
+
+        private void folderFonts_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.Fonts;
+        }
+
+        private void folderConnections_Click(object sender, EventArgs e)
+        {
+            ShellListView1.SpecialFolder = ShellFolder.ConnectedFolder;
+        }
+
+        private void folderDrives_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.Drives;
+        }
+
+        private void folderOneDrive_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.OneDrive;
+        }
+
+        private void folderControlPanel_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.Control;
+        }
+
+        private void folderRecycleBin_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.RecycleBin;
+        }
+
+        private void folderNetwork_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.Network;
+        }
+
+        private void folderAppData_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.ApplicationData;
+        }
+
+        private void folderLocalAppData_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.LocalApplicationData;
+        }
+
+        private void folderProgramData_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.CommonApplicationData;
+        }
+
+        private void folderHistory_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.History;
+        }
+
+        private void folderTemporaryInternetFiles_Click(object sender, EventArgs e)
+        {
+            ShellListView1.SpecialFolder = ShellFolder.InternetCache;
+        }
+
+        private void folderCookies_Click(object sender, EventArgs e)
+        {
+            ShellListView1.SpecialFolder = ShellFolder.Cookies;
+        }
+
+        private void folderWindows_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.Windows;
+        }
+
+        private void folderSystem_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.System;
+        }
+
+        private void folderSysWOW64_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.SystemX86;
+        }
+
+        private void folderProgramFiles_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.ProgramFiles;
+        }
+
+        private void folderProgramFilesx86_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.ProgramFilesX86;
+        }
+
+        private void folderUserProfiles_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.SpecialFolder = ShellFolder.UserProfiles;
+        }
+
+        private void toolStripButtonUp_LeftPane_Click(object sender, EventArgs e)
+        {
+            DirectoryInfo parent = ShellListView_LeftPane.Path.Length > 0 ? Directory.GetParent(ShellListView_LeftPane.Path) : null;
+            if (parent != null)
+                ShellListView_LeftPane.Path = parent.FullName;
+        }
+
+        private void ToolStripButtonRefresh_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_LeftPane.FullRefresh();
+        }
+
+        private void viewDetails_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_LeftPane.View = View.Details;
+        }
+
+        private void viewList_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_LeftPane.View = View.List;
+        }
+
+        private void viewTile_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_LeftPane.View = View.Tile;
+        }
+
+        private void viewThumbnails_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_LeftPane.ThumbnailSize = new Size(96, 96);
+            ShellListView_LeftPane.View = View.LargeIcon;
+        }
+
+        private void viewLargeIcons_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_LeftPane.ThumbnailSize = new Size(32, 32);
+            ShellListView_LeftPane.View = View.LargeIcon;
+        }
+
+        private void viewLargerIcons_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_LeftPane.ThumbnailSize = new Size(48, 48);
+            ShellListView_LeftPane.View = View.LargeIcon;
+        }
+
+        private void viewExtraLarge_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_LeftPane.ThumbnailSize = new Size(256, 256);
+            ShellListView_LeftPane.View = View.LargeIcon;
+        }
+
+        private void viewShowHiddenFiles_LeftPane_Click(object sender, EventArgs e)
+        {
+            viewShowHiddenFiles_LeftPane.Checked = !viewShowHiddenFiles_LeftPane.Checked;
+            ShellListView_LeftPane.ShowHiddenFiles = viewShowHiddenFiles_LeftPane.Checked;
+        }
+
+        private void viewShowMultipleRoots_LeftPane_Click(object sender, EventArgs e)
+        {
+            viewShowMultipleRoots_LeftPane.Checked = !viewShowMultipleRoots_LeftPane.Checked;
+        }
+
+        private void viewShowMultipleRoots_LeftPane_CheckedChanged(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.MultipleRoots = viewShowMultipleRoots_LeftPane.Checked ? MultipleRoots.Local : MultipleRoots.None;
+        }
+
+        private void viewShowParentFolderIcon_LeftPane_Click(object sender, EventArgs e)
+        {
+            viewShowParentFolderIcon_LeftPane.Checked = !viewShowParentFolderIcon_LeftPane.Checked;
+        }
+
+        private void viewShowParentFolderIcon_LeftPane_CheckedChanged(object sender, EventArgs e)
+        {
+            ShellListView_LeftPane.ShowParentFolderIcon = viewShowParentFolderIcon_LeftPane.Checked;
+        }
+
+        private void folderDesktop_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.SpecialFolder = ShellFolder.Desktop;
+        }
+
+        private void folderDocuments_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.SpecialFolder = ShellFolder.Documents;
+        }
+
+        private void folderFavorites_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.SpecialFolder = ShellFolder.Favorites;
+        }
+
+        private void folderMusic_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.SpecialFolder = ShellFolder.Music;
+        }
+
+        private void folderVideos_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.SpecialFolder = ShellFolder.Videos;
+        }
+
+        private void folderPictures_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.SpecialFolder = ShellFolder.Pictures;
+        }
+
+        private void folderPrinters_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_LeftPane.SpecialFolder = ShellFolder.Printers;
+        }
+
+        private void folderStartMenu_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.SpecialFolder = ShellFolder.StartMenu;
+        }
+
+        private void folderFonts_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.SpecialFolder = ShellFolder.Fonts;
+        }
+
+        private void folderConnections_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_LeftPane.SpecialFolder = ShellFolder.ConnectedFolder;
+        }
+
+        private void folderDrives_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.SpecialFolder = ShellFolder.Drives;
+        }
+
+        private void folderOneDrive_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.SpecialFolder = ShellFolder.OneDrive;
+        }
+
+        private void folderControlPanel_LeftPane_Click(object sender, EventArgs e)
+        {
+            ShellTreeView_LeftPane.SpecialFolder = ShellFolder.Control;
+        }
+
+        private void toolStripButtonUp_RightPane_Click(object sender, EventArgs e)
+        {
+            DirectoryInfo parent = ShellListView_RightPane.Path.Length > 0 ? Directory.GetParent(ShellListView_RightPane.Path) : null;
+            if (parent != null)
+                ShellListView_RightPane.Path = parent.FullName;
+        }
+
+        private void ToolStripButtonRefresh_RightPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_RightPane.FullRefresh();
+        }
+
+        private void viewDetails_RightPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_RightPane.View = View.Details;
+        }
+
+        private void viewList_RightPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_RightPane.View = View.List;
+        }
+
+        private void viewTile_RightPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_RightPane.View = View.Tile;
+        }
+
+        private void viewThumbnails_RightPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_RightPane.ThumbnailSize = new Size(96, 96);
+            ShellListView_RightPane.View = View.LargeIcon;
+        }
+
+        private void viewLargeIcons_RightPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_RightPane.ThumbnailSize = new Size(32, 32);
+            ShellListView_RightPane.View = View.LargeIcon;
+        }
+
+        private void viewLargerIcons_RightPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_RightPane.ThumbnailSize = new Size(48, 48);
+            ShellListView_RightPane.View = View.LargeIcon;
+        }
+
+        private void viewExtraLarge_RightPane_Click(object sender, EventArgs e)
+        {
+            ShellListView_RightPane.ThumbnailSize = new Size(256, 256);
+            ShellListView_RightPane.View = View.LargeIcon;
+        }
+
+        private void viewShowHiddenFiles_RightPane_Click(object sender, EventArgs e)
+        {
+            viewShowHiddenFiles_RightPane.Checked = !viewShowHiddenFiles_RightPane.Checked;
+            ShellListView_RightPane.ShowHiddenFiles = viewShowHiddenFiles_RightPane.Checked;
+        }
+
+        private void viewShowMultipleRoots_RightPane_Click(object sender, EventArgs e)
+        {
+            viewShowMultipleRoots_RightPane.Checked = !viewShowMultipleRoots_RightPane.Checked;
+        }
+
+        private void viewShowMultipleRoots_RightPane_CheckedChanged(object sender, EventArgs e)
+        {
+            ShellTreeView_RightPane.MultipleRoots = viewShowMultipleRoots_RightPane.Checked ? MultipleRoots.Local : MultipleRoots.None;
+        }
+
+        private void viewShowParentFolderIcon_RightPane_Click(object sender, EventArgs e)
+        {
+            viewShowParentFolderIcon_RightPane.Checked = !viewShowParentFolderIcon_RightPane.Checked;
+        }
+
+        private void viewShowParentFolderIcon_RightPane_CheckedChanged(object sender, EventArgs e)
+        {
+            ShellListView_RightPane.ShowParentFolderIcon = viewShowParentFolderIcon_RightPane.Checked;
+        }
+
+        private void checkboxShow_Click(object sender, EventArgs e)
+        {
+            checkboxShowHide.Checked = !checkboxShowHide.Checked;
+        }
+
+        private void checkboxShowHide_CheckedChanged(object sender, EventArgs e)
+        {
+            ShellListView1.CheckBoxes = checkboxShowHide.Checked;
+            ShellTreeView1.CheckBoxes = checkboxShowHide.Checked;
+        }
+
+        private void checkboxShowSelected_Click(object sender, EventArgs e)
+        {
+            FileListForm newFileListForm = new FileListForm();  // a new FileListForm for each operation, so several may be open at once
+            newFileListForm.Show();
+            foreach (var path in ShellControlConnector1.SelectionList.GetFileEnumerator())
+            {
+                newFileListForm.FileList.Add(path);
+                System.Windows.Forms.Application.DoEvents();
+                if (newFileListForm.IsDisposed)
+                    return;
+            }
+            if (ShellControlConnector1.SelectionList.Count > 0)
+                newFileListForm.TotalSize = ShellControlConnector1.SelectionList.Size;
+            else
+                newFileListForm.TotalSize = 0;
+        }
+
+        private void checkboxCopySelected_Click(object sender, EventArgs e)
+        {
+            if (checkboxShowHide.Checked)
+            {
+                System.Collections.Specialized.StringCollection col = new System.Collections.Specialized.StringCollection();
+                foreach (string path in ShellControlConnector1.SelectionList)
+                    col.Add(PathCollection.ExcludeTrailingPathDelimiter(path.TrimEnd(new char[] { '*' })));  // exclude trailing '\'
+                if (col.Count > 0)
+                    Clipboard.SetFileDropList(col);  // copies a file-drop list (containing the selected files and folders) to the Clipboard.
+            }
+        }
+
+        private void checkboxClearSelected_Click(object sender, EventArgs e)
+        {
+            ShellControlConnector1.SelectionList.Clear();
+        }
+
+        private void DesktopToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.RootedAt = ShellFolder.Desktop;
+        }
+
+        private void UsersToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.RootedAt = ShellFolder.UserProfiles;
+        }
+
+        private void DrivesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShellTreeView1.RootedAt = ShellFolder.Drives;
+        }
+
+        private void toolStripButtonShowPreview_Click(object sender, EventArgs e)
+        {
+            // A hidden preview pane stops following the list.
+            SplitContainer_Explorer.Panel2Collapsed = !SplitContainer_Explorer.Panel2Collapsed;
+            ShellFilePreview1.ShellControlConnector = SplitContainer_Explorer.Panel2Collapsed ? null : ShellControlConnector1;
+        }
     }
 }
