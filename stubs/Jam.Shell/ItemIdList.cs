@@ -75,6 +75,7 @@ namespace Jam.Shell.Core
             foreach (string folder in Directory.GetDirectories(Path))
                 if (showHidden || !IsHidden(folder))
                     folders.Add(folder);
+            folders.Sort(StringComparer.OrdinalIgnoreCase);
             return folders;
         }
 

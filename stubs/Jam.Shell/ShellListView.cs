@@ -134,6 +134,7 @@ namespace Jam.Shell
             Items.Clear();
             LargeImageList?.Dispose();
             LargeImageList = new ImageList { ColorDepth = ColorDepth.Depth32Bit, ImageSize = m_thumbnailSize };
+            SmallImageList.Images.Clear();
             AddIcon("folder", Color.Goldenrod);
             AddIcon("file", Color.White);
             string parent = m_folder.Path.Length > 0 ? System.IO.Path.GetDirectoryName(m_folder.Path) : null;
@@ -151,6 +152,7 @@ namespace Jam.Shell
             catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
             }
+            Sort();
             if (AutoSizeColumn >= 0 && AutoSizeColumn < Columns.Count)
                 Columns[AutoSizeColumn].Width = -2;
             EndUpdate();
@@ -176,6 +178,7 @@ namespace Jam.Shell
                     if (thumbnail != null)
                     {
                         LargeImageList.Images.Add(item.FullPath, thumbnail);
+                        SmallImageList.Images.Add(item.FullPath, thumbnail);
                         item.ImageKey = item.FullPath;
                     }
                 }
@@ -198,8 +201,6 @@ namespace Jam.Shell
                         g.FillRectangle(brush, r);
                     g.DrawRectangle(Pens.Gray, r);
                 }
-                if (list.Images.ContainsKey(key))
-                    list.Images.RemoveByKey(key);
                 list.Images.Add(key, icon);
             }
         }
