@@ -577,9 +577,8 @@ namespace File_Explorer_PE
 					if (!string.IsNullOrEmpty(listItem.FullPath))
 					{
 						col.Add(listItem.FullPath);
-						// Every listed item is marked as cut for display, even on a plain copy,
-						// because the flag is set before the verb is checked a second time.
-						listItem.Cut = true;
+						// Only a cut marks the listed items as cut for display.
+						listItem.Cut = CUT;
 					}
 				}
 				if (col.Count > 0)
@@ -625,7 +624,7 @@ namespace File_Explorer_PE
 					if (!string.IsNullOrEmpty(listItem.FullPath))
 					{
 						col.Add(listItem.FullPath);
-						listItem.Cut = true;
+						listItem.Cut = CUT;
 					}
 				}
 				if (col.Count > 0)
@@ -670,7 +669,7 @@ namespace File_Explorer_PE
 					if (!string.IsNullOrEmpty(listItem.FullPath))
 					{
 						col.Add(listItem.FullPath);
-						listItem.Cut = true;
+						listItem.Cut = CUT;
 					}
 				}
 				if (col.Count > 0)
