@@ -13,7 +13,7 @@ namespace Jam.Shell
     /// <summary>None: the tree has one root; Local: the user's documents and the drives are roots as well.</summary>
     public enum MultipleRoots { None, Local }
 
-    public enum ShellAddressBarPane { Textbox, ButtonsAndTextbox }
+    public enum ShellAddressBarPane { ButtonsAndTextbox }
 
     [Flags]
     public enum ShellChangeOperation { None = 0, AfterFileOperation = 1 }
