@@ -250,7 +250,7 @@ namespace Jam.Shell
                 ShellCommand("paste");
         }
 
-        /// <summary>Raises BeforeShellCommand, then runs the command unless a handler took it over.</summary>
+        /// <summary>Raises BeforeShellCommand; then pastes, unless a handler took the command over (copy and cut are the handler's).</summary>
         void ShellCommand(string verb)
         {
             BeforeShellCommandEventArgs args = new BeforeShellCommandEventArgs(verb);
