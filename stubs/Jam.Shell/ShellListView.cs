@@ -262,8 +262,8 @@ namespace Jam.Shell
         /// <summary>Copies the clipboard's files into the folder shown, or moves them when their drop effect is 2 (cut).</summary>
         void Paste()
         {
-            MemoryStream effect = Clipboard.GetData("Preferred DropEffect") as MemoryStream;
-            bool move = effect != null && effect.ToArray().Length > 0 && effect.ToArray()[0] == 2;
+            byte[] effect = (Clipboard.GetData("Preferred DropEffect") as MemoryStream)?.ToArray();
+            bool move = effect != null && effect.Length > 0 && effect[0] == 2;
             foreach (string source in Clipboard.GetFileDropList())
             {
                 string target = System.IO.Path.Combine(m_folder.Path, System.IO.Path.GetFileName(source));

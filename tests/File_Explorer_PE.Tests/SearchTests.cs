@@ -42,44 +42,43 @@ namespace File_Explorer_PE.Tests
             closer.Start();
         }
 
-        T Control<T>(string name) where T : Control => Find<T>(name);
         string Status => Find<StatusStrip>("StatusStrip_Search").Items["ToolStripStatusLabel_Search"].Text;
         string Count => Find<StatusStrip>("StatusStrip_Search").Items["toolStripStatusSizeAndCount"].Text;
 
         /// <summary>Clicks Find now with the pattern, checks the buttons while it runs, and waits until it ends.</summary>
         string[] Search(string pattern)
         {
-            Control<TextBox>("textBoxSearchPattern").Text = pattern;
-            Control<Button>("btnStartSearch").PerformClick();
+            Find<TextBox>("textBoxSearchPattern").Text = pattern;
+            Find<Button>("btnStartSearch").PerformClick();
             return WaitForSearch();
         }
 
         string[] WaitForSearch()
         {
             DateTime end = DateTime.Now.AddSeconds(60);
-            while (!Control<Button>("btnStartSearch").Enabled && DateTime.Now < end)
+            while (!Find<Button>("btnStartSearch").Enabled && DateTime.Now < end)
                 Application.DoEvents();
-            Assert.False(Control<Button>("btnStopSearch").Enabled);
-            return Control<FileList>("searchResults").Items.Cast<ListViewItem>().Select(item => item.Text).OrderBy(name => name, StringComparer.Ordinal).ToArray();
+            Assert.False(Find<Button>("btnStopSearch").Enabled);
+            return Find<FileList>("searchResults").Items.Cast<ListViewItem>().Select(item => item.Text).OrderBy(name => name, StringComparer.Ordinal).ToArray();
         }
 
         [Fact]
         public void FindNowSearchesTheFolderInTheBackground()
         {
-            Control<TextBox>("textBoxSearchPattern").Text = "";
-            Control<Button>("btnStartSearch").PerformClick();
-            Assert.Equal("*", Control<TextBox>("textBoxSearchPattern").Text);
-            Assert.False(Control<Button>("btnStartSearch").Enabled);
-            Assert.True(Control<Button>("btnStopSearch").Enabled);
-            Assert.True(Control<ProgressBar>("SearchProgressBar").Visible);
+            Find<TextBox>("textBoxSearchPattern").Text = "";
+            Find<Button>("btnStartSearch").PerformClick();
+            Assert.Equal("*", Find<TextBox>("textBoxSearchPattern").Text);
+            Assert.False(Find<Button>("btnStartSearch").Enabled);
+            Assert.True(Find<Button>("btnStopSearch").Enabled);
+            Assert.True(Find<ProgressBar>("SearchProgressBar").Visible);
             Assert.Equal(new[] { "Upper.TXT", "image.png", "one.txt", "ten.txt", "three.txt" }, WaitForSearch());
-            Assert.False(Control<ProgressBar>("SearchProgressBar").Visible);
+            Assert.False(Find<ProgressBar>("SearchProgressBar").Visible);
             Assert.Equal("5 Files, total size: 17 KB", Count);
             Assert.Equal("The search operation completed.", Status);
 
-            Control<CheckBox>("checkBoxRecursive").Checked = false;
-            Control<TextBox>("textBoxSearchPattern").Text = "*.txt";
-            Raise(Control<TextBox>("textBoxSearchPattern"), "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            Find<CheckBox>("checkBoxRecursive").Checked = false;
+            Find<TextBox>("textBoxSearchPattern").Text = "*.txt";
+            Raise(Find<TextBox>("textBoxSearchPattern"), "OnKeyDown", new KeyEventArgs(Keys.Enter));
             Assert.Equal(new[] { "Upper.TXT", "one.txt" }, WaitForSearch());
         }
 
@@ -87,8 +86,8 @@ namespace File_Explorer_PE.Tests
         public void CancelStopsARunningSearch()
         {
             Form.SearchPath = "/";
-            Control<Button>("btnStartSearch").PerformClick();
-            Control<Button>("btnStopSearch").PerformClick();
+            Find<Button>("btnStartSearch").PerformClick();
+            Find<Button>("btnStopSearch").PerformClick();
             WaitForSearch();
             Assert.Equal("The search operation was cancelled by the user.", Status);
         }
@@ -96,11 +95,11 @@ namespace File_Explorer_PE.Tests
         [Fact]
         public void LookInOffersThePlacesAndReportsAMissingFolder()
         {
-            ShellComboBox lookIn = Control<ShellComboBox>("ShellComboBox_Search");
+            ShellComboBox lookIn = Find<ShellComboBox>("ShellComboBox_Search");
             Assert.Equal(Temp, Form.SearchPath);
             lookIn.SelectedItem = lookIn.Items.Cast<ItemIdList>().Single(place => place.SpecialFolder == ShellFolder.Drives);
-            Control<CheckBox>("checkBoxRecursive").Checked = false;
-            Control<CheckBox>("checkBoxShowFolders").Checked = true;
+            Find<CheckBox>("checkBoxRecursive").Checked = false;
+            Find<CheckBox>("checkBoxShowFolders").Checked = true;
             Assert.Equal(new[] { "tmp" }, Search("tmp"));  // every drive root is searched
 
             Form.SearchPath = Path.Combine(Temp, "missing");
@@ -112,52 +111,52 @@ namespace File_Explorer_PE.Tests
         [Fact]
         public void DateTabLimitsTheResultsByTime()
         {
-            Control<RadioButton>("radioButtonFindSpecificallyAccessedFiles").Checked = true;
-            Assert.True(Control<CheckBox>("checkBoxAfter").Enabled);
-            Assert.True(Control<ComboBox>("comboSelectAccess").Enabled);
-            Control<ComboBox>("comboSelectAccess").SelectedIndex = 0;
-            Control<DateTimePicker>("dateTimePicker1").Value = new DateTime(2019, 1, 1);
-            Control<DateTimePicker>("dateTimePicker2").Value = new DateTime(2021, 1, 1);
+            Find<RadioButton>("radioButtonFindSpecificallyAccessedFiles").Checked = true;
+            Assert.True(Find<CheckBox>("checkBoxAfter").Enabled);
+            Assert.True(Find<ComboBox>("comboSelectAccess").Enabled);
+            Find<ComboBox>("comboSelectAccess").SelectedIndex = 0;
+            Find<DateTimePicker>("dateTimePicker1").Value = new DateTime(2019, 1, 1);
+            Find<DateTimePicker>("dateTimePicker2").Value = new DateTime(2021, 1, 1);
 
-            Control<CheckBox>("checkBoxBefore").Checked = true;
+            Find<CheckBox>("checkBoxBefore").Checked = true;
             Assert.Equal(new[] { "one.txt" }, Search("*.txt"));
-            Control<CheckBox>("checkBoxAfter").Checked = true;
+            Find<CheckBox>("checkBoxAfter").Checked = true;
             Assert.Equal(new[] { "one.txt" }, Search("*.txt"));
-            Control<CheckBox>("checkBoxBefore").Checked = false;
+            Find<CheckBox>("checkBoxBefore").Checked = false;
             Assert.Equal(new[] { "Upper.TXT", "one.txt", "ten.txt", "three.txt" }, Search("*.txt"));
-            Control<DateTimePicker>("dateTimePicker1").Value = new DateTime(2021, 1, 1);
+            Find<DateTimePicker>("dateTimePicker1").Value = new DateTime(2021, 1, 1);
             Assert.Equal(new[] { "Upper.TXT", "ten.txt", "three.txt" }, Search("*.txt"));
 
-            Control<ComboBox>("comboSelectAccess").SelectedIndex = 1;
-            Control<CheckBox>("checkBoxAfter").Checked = false;
-            Control<CheckBox>("checkBoxBefore").Checked = true;
+            Find<ComboBox>("comboSelectAccess").SelectedIndex = 1;
+            Find<CheckBox>("checkBoxAfter").Checked = false;
+            Find<CheckBox>("checkBoxBefore").Checked = true;
             Assert.Equal(new[] { "three.txt" }, Search("*.txt"));
 
-            Control<CheckBox>("checkBoxAfter").Checked = true;
-            Control<DateTimePicker>("dateTimePicker1").Value = new DateTime(2022, 1, 1);  // after its end: an empty interval
+            Find<CheckBox>("checkBoxAfter").Checked = true;
+            Find<DateTimePicker>("dateTimePicker1").Value = new DateTime(2022, 1, 1);  // after its end: an empty interval
             Search("*.txt");
             Assert.Equal(new[] { "Input error" }, m_messageBoxes);
-            Assert.True(Control<Button>("btnStartSearch").Enabled);
+            Assert.True(Find<Button>("btnStartSearch").Enabled);
         }
 
         [Fact]
         public void AdvancedTabLimitsSizeAndCaseAndAddsFolders()
         {
-            Control<CheckBox>("checkBoxNoLessThanKiB").Checked = true;
-            Assert.True(Control<NumericUpDown>("numericNoLessThan").Enabled);
-            Control<NumericUpDown>("numericNoLessThan").Value = 2;
+            Find<CheckBox>("checkBoxNoLessThanKiB").Checked = true;
+            Assert.True(Find<NumericUpDown>("numericNoLessThan").Enabled);
+            Find<NumericUpDown>("numericNoLessThan").Value = 2;
             Assert.Equal(new[] { "Upper.TXT", "ten.txt", "three.txt" }, Search("*.txt"));
-            Control<CheckBox>("checkBoxNoMoreThanKiB").Checked = true;
-            Control<NumericUpDown>("numericNotGreaterThan").Value = 5;
+            Find<CheckBox>("checkBoxNoMoreThanKiB").Checked = true;
+            Find<NumericUpDown>("numericNotGreaterThan").Value = 5;
             Assert.Equal(new[] { "Upper.TXT", "three.txt" }, Search("*.txt"));
-            Control<CheckBox>("checkBoxNoLessThanKiB").Checked = false;
-            Control<CheckBox>("checkBoxNoMoreThanKiB").Checked = false;
+            Find<CheckBox>("checkBoxNoLessThanKiB").Checked = false;
+            Find<CheckBox>("checkBoxNoMoreThanKiB").Checked = false;
 
-            Control<CheckBox>("checkBoxCaseSensitiveWildcards").Checked = true;
+            Find<CheckBox>("checkBoxCaseSensitiveWildcards").Checked = true;
             Assert.Equal(new[] { "one.txt", "ten.txt", "three.txt" }, Search("*.txt"));
 
-            Control<CheckBox>("checkBoxShowFolders").Checked = true;
-            Control<CheckBox>("checkBoxRecursive").Checked = false;
+            Find<CheckBox>("checkBoxShowFolders").Checked = true;
+            Find<CheckBox>("checkBoxRecursive").Checked = false;
             Assert.Equal(new[] { "Upper.TXT", "one.txt", "sub" }, Search("*"));
             Assert.Equal("Found 3 matching objects.", Count);
         }
@@ -165,8 +164,8 @@ namespace File_Explorer_PE.Tests
         [Fact]
         public void FilesThatASizeLimitedSearchAcceptsGoToTheConnectorsSelection()
         {
-            Control<CheckBox>("checkBoxNoLessThanKiB").Checked = true;
-            Control<NumericUpDown>("numericNoLessThan").Value = 5;
+            Find<CheckBox>("checkBoxNoLessThanKiB").Checked = true;
+            Find<NumericUpDown>("numericNoLessThan").Value = 5;
             Search("*.txt");
             ShellControlConnector connector = new ShellControlConnector();
             Form.ShellControlConnector = connector;
