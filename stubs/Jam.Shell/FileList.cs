@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Jam.Shell.Tools;
@@ -62,7 +63,12 @@ namespace Jam.Shell
         /// <summary>Adds a file or folder to the list.</summary>
         public void Add(string path)
         {
-            FileSystemInfo info = Directory.Exists(path) ? new DirectoryInfo(path) : (FileSystemInfo)new FileInfo(path);
+            Add(Directory.Exists(path) ? new DirectoryInfo(path) : (FileSystemInfo)new FileInfo(path));
+        }
+
+        /// <summary>Adds an entry with what it has already read, so an entry gone since then still shows.</summary>
+        void Add(FileSystemInfo info)
+        {
             ListViewItem item = new ListViewItem(new[] { info.Name, Path.GetDirectoryName(info.FullName), "", info.LastWriteTime.ToString("g") }) { Tag = info.FullName };
             if (info is FileInfo file)
             {
@@ -103,7 +109,7 @@ namespace Jam.Shell
             {
                 try
                 {
-                    Walk(paths[i], options, 100 * i / paths.Length, 100 / paths.Length);
+                    Walk(paths[i], options, 100 * i / paths.Length, 100 / paths.Length, false);
                 }
                 catch (Exception ex)
                 {
@@ -116,8 +122,9 @@ namespace Jam.Shell
             m_ui.Post(state => SearchCompleted?.Invoke(this, completed), null);
         }
 
-        /// <summary>Searches one folder; percent and share place it in the progress estimate.</summary>
-        void Walk(string folder, SearchOptions options, int percent, int share)
+        /// <summary>Searches one folder; percent and share place it in the progress estimate. A nested folder that is
+        /// gone since its parent was listed is passed over.</summary>
+        void Walk(string folder, SearchOptions options, int percent, int share, bool nested)
         {
             if (m_cancel)
                 return;
@@ -131,6 +138,8 @@ namespace Jam.Shell
             }
             catch (Exception ex)
             {
+                if (nested && IsGone(ex))
+                    return;
                 SearchExceptionEventArgs args = new SearchExceptionEventArgs(ex);
                 m_ui.Send(state => SearchExceptionOccurred?.Invoke(this, args), null);
                 if (args.ExceptionPermanent)
@@ -139,23 +148,46 @@ namespace Jam.Shell
             }
             if (!options.FilesOnly)
                 foreach (string path in folders)
-                    Found(path, options.Matches(new DirectoryInfo(path)));
+                    Found(new DirectoryInfo(path), options);
             foreach (string path in files)
-                Found(path, options.Matches(new FileInfo(path)));
+                Found(new FileInfo(path), options);
+            // A folder that is a link is listed like any folder but not entered, as on Windows.
             if (options.RecursiveSearch)
                 for (int i = 0; i < folders.Length && !m_cancel; i++)
-                    Walk(folders[i], options, percent + share * i / folders.Length, share / folders.Length);
+                    if (!IsLink(new DirectoryInfo(folders[i])))
+                        Walk(folders[i], options, percent + share * i / folders.Length, share / folders.Length, true);
         }
 
-        void Found(string path, bool matches)
+        /// <summary>Offers an entry to SearchFileMatches; one that is gone, or is a dangling link, is passed over.</summary>
+        void Found(FileSystemInfo info, SearchOptions options)
         {
             if (m_cancel)
                 return;
-            FileMatchEventArgs args = new FileMatchEventArgs(path, matches);
+            bool matches;
+            try
+            {
+                if (IsLink(info) && access(info.FullName, 0) != 0)
+                    return;  // a dangling link: its target is gone
+                matches = options.Matches(info);
+            }
+            catch (Exception ex) when (IsGone(ex))
+            {
+                return;
+            }
+            FileMatchEventArgs args = new FileMatchEventArgs(info.FullName, matches);
             SearchFileMatches?.Invoke(this, args);
             if (args.FileMatchesSearchCriterion)
-                m_ui.Post(state => Add(path), null);
+                m_ui.Post(state => Add(info), null);
         }
+
+        static bool IsGone(Exception ex) => ex is FileNotFoundException || ex is DirectoryNotFoundException;
+
+        /// <summary>Whether the entry is a symbolic link (Mono marks one as a reparse point), or is gone.</summary>
+        static bool IsLink(FileSystemInfo info) => (info.Attributes & FileAttributes.ReparsePoint) != 0;
+
+        /// <summary>With mode 0, whether the path, a link followed, exists: 0 if it does.</summary>
+        [DllImport("libc")]
+        static extern int access(string path, int mode);
     }
 
     public class SearchOptions

@@ -176,6 +176,18 @@ namespace File_Explorer_PE.Tests
         [DllImport("libc")] static extern uint geteuid();
         [DllImport("libc")] static extern int seteuid(uint uid);
         [DllImport("libc")] static extern int chmod(string path, uint mode);
+        [DllImport("libc")] static extern int symlink(string target, string path);
+
+        [Fact]
+        public void LinkedFoldersAreListedButNotEnteredAndDanglingLinksArePassedOver()
+        {
+            symlink("..", Path.Combine(Temp, "sub", "parent"));  // a loop back to the searched folder
+            symlink(Path.Combine(Temp, "missing.txt"), Path.Combine(Temp, "gone.txt"));
+            Find<CheckBox>("checkBoxShowFolders").Checked = true;
+            Assert.Equal(new[] { "Upper.TXT", "deeper", "image.png", "one.txt", "parent", "sub", "ten.txt", "three.txt" }, Search("*"));
+            Assert.Equal("The search operation completed.", Status);
+            Assert.Empty(m_messageBoxes);
+        }
 
         [Fact]
         public void UnreadableFoldersAreSkipped()
