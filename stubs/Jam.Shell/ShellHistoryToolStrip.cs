@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using Jam.Shell.Core;
 
@@ -48,6 +49,18 @@ namespace Jam.Shell
         public void EndInit()
         {
             UpdateButtons();
+        }
+
+        /// <summary>While transparent, the strip shows its parent's background colour behind its items, as on Windows.</summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            if (BackColor != Color.Transparent || Parent == null)
+            {
+                base.OnPaintBackground(e);
+                return;
+            }
+            using (SolidBrush brush = new SolidBrush(Parent.BackColor))
+                e.Graphics.FillRectangle(brush, ClientRectangle);
         }
 
         void OnConnectorFolderChanged(object sender, EventArgs e)
