@@ -146,15 +146,16 @@ namespace Jam.Shell
                     throw;
                 return;
             }
+            DirectoryInfo[] subfolders = Array.ConvertAll(folders, path => new DirectoryInfo(path));
             if (!options.FilesOnly)
-                foreach (string path in folders)
-                    Found(new DirectoryInfo(path), options);
+                foreach (DirectoryInfo info in subfolders)
+                    Found(info, options);
             foreach (string path in files)
                 Found(new FileInfo(path), options);
             // A folder that is a link is listed like any folder but not entered, as on Windows.
             if (options.RecursiveSearch)
                 for (int i = 0; i < folders.Length && !m_cancel; i++)
-                    if (!IsLink(new DirectoryInfo(folders[i])))
+                    if (!IsLink(subfolders[i]))
                         Walk(folders[i], options, percent + share * i / folders.Length, share / folders.Length, true);
         }
 
