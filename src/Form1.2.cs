@@ -399,9 +399,9 @@ namespace File_Explorer_PE
 				try
 				{
 					if (checkBoxNoMoreThanKiB.Checked)
-						acceptExtendedInformation &= (Jam.Shell.PathCollection.GetFileSize(e.File) < (numericNotGreaterThan.Value * 1024));
+						acceptExtendedInformation &= (Jam.Shell.PathCollection.GetFileSize(e.File) <= (numericNotGreaterThan.Value * 1024));
 					if (checkBoxNoLessThanKiB.Checked)
-						acceptExtendedInformation &= (Jam.Shell.PathCollection.GetFileSize(e.File) > (numericNoLessThan.Value * 1024));
+						acceptExtendedInformation &= (Jam.Shell.PathCollection.GetFileSize(e.File) >= (numericNoLessThan.Value * 1024));
 				}
 				catch (FileNotFoundException)
 				{

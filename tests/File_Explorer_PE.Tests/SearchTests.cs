@@ -149,6 +149,9 @@ namespace File_Explorer_PE.Tests
             Find<CheckBox>("checkBoxNoMoreThanKiB").Checked = true;
             Find<NumericUpDown>("numericNotGreaterThan").Value = 5;
             Assert.Equal(new[] { "Upper.TXT", "three.txt" }, Search("*.txt"));
+            Find<NumericUpDown>("numericNoLessThan").Value = 3;
+            Find<NumericUpDown>("numericNotGreaterThan").Value = 3;
+            Assert.Equal(new[] { "Upper.TXT", "three.txt" }, Search("*.txt"));  // both limits hold a file of exactly 3 KiB
             Find<CheckBox>("checkBoxNoLessThanKiB").Checked = false;
             Find<CheckBox>("checkBoxNoMoreThanKiB").Checked = false;
 
