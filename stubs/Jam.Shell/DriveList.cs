@@ -75,7 +75,7 @@ namespace Jam.Shell
             EndUpdate();
         }
 
-        public static string FormatSize(long bytes)
+        static string FormatSize(long bytes)
         {
             return (bytes / 1073741824.0).ToString("N1") + " GB";
         }
