@@ -586,10 +586,10 @@ namespace File_Explorer_PE
 					// Preferred DropEffect is a 4-byte little-endian DWORD; 5 marks copy plus
 					// link, and the first byte is overwritten with 2 (move) below when the verb is
 					// cut, so a paste target deletes the source after copying.
-					byte[] dropEffect = new byte[] { (byte)5, (byte)0, (byte)0, (byte)0 };// copy and link effect
+					byte[] dropEffect = new byte[] { 5, 0, 0, 0 };// copy and link effect
 					MemoryStream dropFiles = new MemoryStream();
 					if ("cut".Equals(e.Verb, StringComparison.OrdinalIgnoreCase))
-						dropEffect[0] = 2;
+						dropEffect[0] = (byte)DragDropEffects.Move;
 					dropFiles.Write(dropEffect, 0, dropEffect.Length);
 					var dataObject = new DataObject();   //Provides a container for file related data objects
 					dataObject.SetFileDropList(col);
@@ -631,10 +631,10 @@ namespace File_Explorer_PE
 				{
 					// Same layout as the other panes: first byte 5 for copy, changed to 2 when the
 					// verb is cut; the remaining three bytes stay zero.
-					byte[] dropEffect = new byte[] { (byte)5, (byte)0, (byte)0, (byte)0 };// copy and link effect
+					byte[] dropEffect = new byte[] { 5, 0, 0, 0 };// copy and link effect
 					MemoryStream dropFiles = new MemoryStream();
 					if ("cut".Equals(e.Verb, StringComparison.OrdinalIgnoreCase))
-						dropEffect[0] = 2;
+						dropEffect[0] = (byte)DragDropEffects.Move;
 					dropFiles.Write(dropEffect, 0, dropEffect.Length);
 					var dataObject = new DataObject();   //Provides a container for file related data objects
 					dataObject.SetFileDropList(col);
@@ -676,10 +676,10 @@ namespace File_Explorer_PE
 				{
 					// Same layout as the other panes: first byte 5 for copy, changed to 2 when the
 					// verb is cut; the remaining three bytes stay zero.
-					byte[] dropEffect = new byte[] { (byte)5, (byte)0, (byte)0, (byte)0 };// copy and link effect
+					byte[] dropEffect = new byte[] { 5, 0, 0, 0 };// copy and link effect
 					MemoryStream dropFiles = new MemoryStream();
 					if ("cut".Equals(e.Verb, StringComparison.OrdinalIgnoreCase))
-						dropEffect[0] = 2;
+						dropEffect[0] = (byte)DragDropEffects.Move;
 					dropFiles.Write(dropEffect, 0, dropEffect.Length);
 					var dataObject = new DataObject();   //Provides a container for file related data objects
 					dataObject.SetFileDropList(col);
