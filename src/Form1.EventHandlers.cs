@@ -497,7 +497,7 @@ namespace File_Explorer_PE
 			// Folders do not count toward the file total, so while folders are included and the
 			// search is still running, a plain item count is shown; otherwise the count of files
 			// and their size in KiB (bytes >> 10) is shown.
-			if (checkBoxShowFolders.Checked && !Convert.ToBoolean(m_SearchComplete))
+			if (checkBoxShowFolders.Checked && !m_SearchComplete)
 				toolStripStatusSizeAndCount.Text = "Found " + searchResults.Items.Count + " matching objects.";
 			else
 				toolStripStatusSizeAndCount.Text = searchResults.TotalFileCount + " File" + (searchResults.TotalFileCount != 1 ? "s" : "") + ", total size: " + (searchResults.TotalFileSize >> 10) + " KB";

@@ -22,20 +22,17 @@ namespace File_Explorer_PE
         internal int m_lastTickCount;
 
         private ShellControlConnector m_ShellControlConnector;
-        /// <summary>
-        /// This is declared as object, so any code that reads it has to cast it first.
-        /// </summary>
-        private object m_SearchComplete;
+        private bool m_SearchComplete;
         /// <summary>
         /// Keeping the handler in a field lets the same delegate instance be detached later from
         /// the event it was attached to.
         /// </summary>
         private EventHandler<FileMatchEventArgs> m_fileMatchEventHandler;
-        private m_UIAddPathToSelection uiDelegate;
+        private UIAddPathToSelection uiDelegate;
         /// <summary>
         /// Adds a path to a selection list; the search hands found files on through it.
         /// </summary>
-        private delegate void m_UIAddPathToSelection(string path);
+        private delegate void UIAddPathToSelection(string path);
 
         /// <summary>
         /// This container disposes every component added to it when the container itself is
