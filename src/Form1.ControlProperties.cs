@@ -28,27 +28,22 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // The delegate is built once and used for both the detach and the attach, so the
-                // same handler that was added to the old item is the one removed from it.
-                EventHandler value1 = this.checkboxCopySelected_RightPane_Click;
-                ToolStripMenuItem checkboxCopySelected_RightPaneLocal = _checkboxCopySelected_RightPane;
                 // On the first assignment the backing field is still null, so nothing is detached.
-                if (checkboxCopySelected_RightPaneLocal is object)
+                if (_checkboxCopySelected_RightPane != null)
                 {
                     // Detaching before the field changes keeps the old item from still running the
                     // handler after it has been replaced.
-                    checkboxCopySelected_RightPaneLocal.Click -= value1;
+                    _checkboxCopySelected_RightPane.Click -= checkboxCopySelected_RightPane_Click;
                 }
 
                 // Assigning null is allowed: the old item loses its handler and nothing new is
                 // attached.
                 _checkboxCopySelected_RightPane = value;
-                checkboxCopySelected_RightPaneLocal = _checkboxCopySelected_RightPane;
                 // Re-assigning the same item detaches and then re-attaches, so the handler still
                 // runs once per click rather than twice.
-                if (checkboxCopySelected_RightPaneLocal is object)
+                if (_checkboxCopySelected_RightPane != null)
                 {
-                    checkboxCopySelected_RightPaneLocal.Click += value1;
+                    _checkboxCopySelected_RightPane.Click += checkboxCopySelected_RightPane_Click;
                 }
             }
         }
@@ -68,21 +63,18 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.checkboxClearSelected_RightPane_Click;
-                ToolStripMenuItem checkboxClearSelected_RightPaneLocal = _checkboxClearSelected_RightPane;
                 // Null on the first assignment, so the detach is skipped.
-                if (checkboxClearSelected_RightPaneLocal is object)
+                if (_checkboxClearSelected_RightPane != null)
                 {
-                    checkboxClearSelected_RightPaneLocal.Click -= value1;
+                    _checkboxClearSelected_RightPane.Click -= checkboxClearSelected_RightPane_Click;
                 }
 
                 _checkboxClearSelected_RightPane = value;
-                checkboxClearSelected_RightPaneLocal = _checkboxClearSelected_RightPane;
                 // A null value leaves the item unwired; otherwise the handler is attached exactly
                 // once.
-                if (checkboxClearSelected_RightPaneLocal is object)
+                if (_checkboxClearSelected_RightPane != null)
                 {
-                    checkboxClearSelected_RightPaneLocal.Click += value1;
+                    _checkboxClearSelected_RightPane.Click += checkboxClearSelected_RightPane_Click;
                 }
             }
         }
@@ -189,31 +181,25 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // Each delegate is created once so the matching -= removes exactly what += added.
-                ListViewItemSelectionChangedEventHandler value1 = this.ShellListView1_ItemSelectionChanged;
-                EventHandler<BeforeShellCommandEventArgs> value2 = this.ShellListView1_BeforeShellCommand;
-                EventHandler<OperationEventArgs> value3 = this.ShellListView1_OperationPerformed;
-                ShellListView ShellListView1Local = _ShellListView1;
                 // Skipped on the first assignment, when no list view has been stored yet.
-                if (ShellListView1Local is object)
+                if (_ShellListView1 != null)
                 {
                     // All three are removed from the old list view before the field changes, so a
                     // replaced view cannot keep raising events into this form.
-                    ShellListView1Local.ItemSelectionChanged -= value1;
-                    ShellListView1Local.BeforeShellCommand -= value2;
-                    ShellListView1Local.OperationPerformed -= value3;
+                    _ShellListView1.ItemSelectionChanged -= ShellListView1_ItemSelectionChanged;
+                    _ShellListView1.BeforeShellCommand -= ShellListView1_BeforeShellCommand;
+                    _ShellListView1.OperationPerformed -= ShellListView1_OperationPerformed;
                 }
 
                 // A null value leaves the form with no list view and no list-view handlers.
                 _ShellListView1 = value;
-                ShellListView1Local = _ShellListView1;
                 // The three handlers are attached in the same order they were detached; none of
                 // them is attached without the others.
-                if (ShellListView1Local is object)
+                if (_ShellListView1 != null)
                 {
-                    ShellListView1Local.ItemSelectionChanged += value1;
-                    ShellListView1Local.BeforeShellCommand += value2;
-                    ShellListView1Local.OperationPerformed += value3;
+                    _ShellListView1.ItemSelectionChanged += ShellListView1_ItemSelectionChanged;
+                    _ShellListView1.BeforeShellCommand += ShellListView1_BeforeShellCommand;
+                    _ShellListView1.OperationPerformed += ShellListView1_OperationPerformed;
                 }
             }
         }
@@ -284,21 +270,18 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.toolStripButtonUp_Click;
-                ToolStripButton ToolStripButtonUpLocal = _ToolStripButtonUp;
                 // Null on first assignment, so nothing is detached.
-                if (ToolStripButtonUpLocal is object)
+                if (_ToolStripButtonUp != null)
                 {
-                    ToolStripButtonUpLocal.Click -= value1;
+                    _ToolStripButtonUp.Click -= toolStripButtonUp_Click;
                 }
 
                 _ToolStripButtonUp = value;
-                ToolStripButtonUpLocal = _ToolStripButtonUp;
                 // Re-assigning the same button does not double the handler, because it was
                 // detached just before.
-                if (ToolStripButtonUpLocal is object)
+                if (_ToolStripButtonUp != null)
                 {
-                    ToolStripButtonUpLocal.Click += value1;
+                    _ToolStripButtonUp.Click += toolStripButtonUp_Click;
                 }
             }
         }
@@ -352,20 +335,17 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewDetails_Click;
-                ToolStripMenuItem viewDetailsLocal = _viewDetails;
                 // Skipped while no item has been stored yet.
-                if (viewDetailsLocal is object)
+                if (_viewDetails != null)
                 {
-                    viewDetailsLocal.Click -= value1;
+                    _viewDetails.Click -= viewDetails_Click;
                 }
 
                 _viewDetails = value;
-                viewDetailsLocal = _viewDetails;
                 // A null value leaves this view mode with no menu item wired.
-                if (viewDetailsLocal is object)
+                if (_viewDetails != null)
                 {
-                    viewDetailsLocal.Click += value1;
+                    _viewDetails.Click += viewDetails_Click;
                 }
             }
         }
@@ -383,18 +363,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewList_Click;
-                ToolStripMenuItem viewListLocal = _viewList;
-                if (viewListLocal is object)
+                if (_viewList != null)
                 {
-                    viewListLocal.Click -= value1;
+                    _viewList.Click -= viewList_Click;
                 }
 
                 _viewList = value;
-                viewListLocal = _viewList;
-                if (viewListLocal is object)
+                if (_viewList != null)
                 {
-                    viewListLocal.Click += value1;
+                    _viewList.Click += viewList_Click;
                 }
             }
         }
@@ -412,18 +389,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewTile_Click;
-                ToolStripMenuItem viewTileLocal = _viewTile;
-                if (viewTileLocal is object)
+                if (_viewTile != null)
                 {
-                    viewTileLocal.Click -= value1;
+                    _viewTile.Click -= viewTile_Click;
                 }
 
                 _viewTile = value;
-                viewTileLocal = _viewTile;
-                if (viewTileLocal is object)
+                if (_viewTile != null)
                 {
-                    viewTileLocal.Click += value1;
+                    _viewTile.Click += viewTile_Click;
                 }
             }
         }
@@ -441,18 +415,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewThumbnails_Click;
-                ToolStripMenuItem viewThumbnailsLocal = _viewThumbnails;
-                if (viewThumbnailsLocal is object)
+                if (_viewThumbnails != null)
                 {
-                    viewThumbnailsLocal.Click -= value1;
+                    _viewThumbnails.Click -= viewThumbnails_Click;
                 }
 
                 _viewThumbnails = value;
-                viewThumbnailsLocal = _viewThumbnails;
-                if (viewThumbnailsLocal is object)
+                if (_viewThumbnails != null)
                 {
-                    viewThumbnailsLocal.Click += value1;
+                    _viewThumbnails.Click += viewThumbnails_Click;
                 }
             }
         }
@@ -470,18 +441,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewLargeIcons_Click;
-                ToolStripMenuItem viewLargeIconsLocal = _viewLargeIcons;
-                if (viewLargeIconsLocal is object)
+                if (_viewLargeIcons != null)
                 {
-                    viewLargeIconsLocal.Click -= value1;
+                    _viewLargeIcons.Click -= viewLargeIcons_Click;
                 }
 
                 _viewLargeIcons = value;
-                viewLargeIconsLocal = _viewLargeIcons;
-                if (viewLargeIconsLocal is object)
+                if (_viewLargeIcons != null)
                 {
-                    viewLargeIconsLocal.Click += value1;
+                    _viewLargeIcons.Click += viewLargeIcons_Click;
                 }
             }
         }
@@ -499,18 +467,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewLargerIcons_Click;
-                ToolStripMenuItem viewLargerIconsLocal = _viewLargerIcons;
-                if (viewLargerIconsLocal is object)
+                if (_viewLargerIcons != null)
                 {
-                    viewLargerIconsLocal.Click -= value1;
+                    _viewLargerIcons.Click -= viewLargerIcons_Click;
                 }
 
                 _viewLargerIcons = value;
-                viewLargerIconsLocal = _viewLargerIcons;
-                if (viewLargerIconsLocal is object)
+                if (_viewLargerIcons != null)
                 {
-                    viewLargerIconsLocal.Click += value1;
+                    _viewLargerIcons.Click += viewLargerIcons_Click;
                 }
             }
         }
@@ -528,18 +493,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewExtraLarge_Click;
-                ToolStripMenuItem viewExtraLargeLocal = _viewExtraLarge;
-                if (viewExtraLargeLocal is object)
+                if (_viewExtraLarge != null)
                 {
-                    viewExtraLargeLocal.Click -= value1;
+                    _viewExtraLarge.Click -= viewExtraLarge_Click;
                 }
 
                 _viewExtraLarge = value;
-                viewExtraLargeLocal = _viewExtraLarge;
-                if (viewExtraLargeLocal is object)
+                if (_viewExtraLarge != null)
                 {
-                    viewExtraLargeLocal.Click += value1;
+                    _viewExtraLarge.Click += viewExtraLarge_Click;
                 }
             }
         }
@@ -575,19 +537,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // Built once so the detach matches the earlier attach.
-                EventHandler value1 = this.viewShowHiddenFiles_Click;
-                ToolStripMenuItem viewShowHiddenFilesLocal = _viewShowHiddenFiles;
-                if (viewShowHiddenFilesLocal is object)
+                if (_viewShowHiddenFiles != null)
                 {
-                    viewShowHiddenFilesLocal.Click -= value1;
+                    _viewShowHiddenFiles.Click -= viewShowHiddenFiles_Click;
                 }
 
                 _viewShowHiddenFiles = value;
-                viewShowHiddenFilesLocal = _viewShowHiddenFiles;
-                if (viewShowHiddenFilesLocal is object)
+                if (_viewShowHiddenFiles != null)
                 {
-                    viewShowHiddenFilesLocal.Click += value1;
+                    _viewShowHiddenFiles.Click += viewShowHiddenFiles_Click;
                 }
             }
         }
@@ -623,27 +581,21 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // Both delegates are created once, so each -= removes exactly the handler its +=
-                // added.
-                EventHandler value1 = this.viewShowMultipleRoots_Click;
-                EventHandler value2 = this.viewShowMultipleRoots_CheckedChanged;
-                ToolStripMenuItem viewShowMultipleRootsLocal = _viewShowMultipleRoots;
                 // Null on first assignment, so neither handler is detached.
-                if (viewShowMultipleRootsLocal is object)
+                if (_viewShowMultipleRoots != null)
                 {
                     // Both are removed before the field changes, so the old item can raise neither
                     // event into this form afterwards.
-                    viewShowMultipleRootsLocal.Click -= value1;
-                    viewShowMultipleRootsLocal.CheckedChanged -= value2;
+                    _viewShowMultipleRoots.Click -= viewShowMultipleRoots_Click;
+                    _viewShowMultipleRoots.CheckedChanged -= viewShowMultipleRoots_CheckedChanged;
                 }
 
                 _viewShowMultipleRoots = value;
-                viewShowMultipleRootsLocal = _viewShowMultipleRoots;
                 // Both are attached together; a null value leaves neither attached.
-                if (viewShowMultipleRootsLocal is object)
+                if (_viewShowMultipleRoots != null)
                 {
-                    viewShowMultipleRootsLocal.Click += value1;
-                    viewShowMultipleRootsLocal.CheckedChanged += value2;
+                    _viewShowMultipleRoots.Click += viewShowMultipleRoots_Click;
+                    _viewShowMultipleRoots.CheckedChanged += viewShowMultipleRoots_CheckedChanged;
                 }
             }
         }
@@ -679,25 +631,20 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // One delegate per event, reused for the detach and the attach.
-                EventHandler value1 = this.viewShowParentFolderIcon_Click;
-                EventHandler value2 = this.viewShowParentFolderIcon_CheckedChanged;
-                ToolStripMenuItem viewShowParentFolderIconLocal = _viewShowParentFolderIcon;
                 // Skipped on first assignment.
-                if (viewShowParentFolderIconLocal is object)
+                if (_viewShowParentFolderIcon != null)
                 {
-                    viewShowParentFolderIconLocal.Click -= value1;
-                    viewShowParentFolderIconLocal.CheckedChanged -= value2;
+                    _viewShowParentFolderIcon.Click -= viewShowParentFolderIcon_Click;
+                    _viewShowParentFolderIcon.CheckedChanged -= viewShowParentFolderIcon_CheckedChanged;
                 }
 
                 _viewShowParentFolderIcon = value;
-                viewShowParentFolderIconLocal = _viewShowParentFolderIcon;
                 // Attached as a pair; re-assigning the same item still leaves each handler
                 // attached once.
-                if (viewShowParentFolderIconLocal is object)
+                if (_viewShowParentFolderIcon != null)
                 {
-                    viewShowParentFolderIconLocal.Click += value1;
-                    viewShowParentFolderIconLocal.CheckedChanged += value2;
+                    _viewShowParentFolderIcon.Click += viewShowParentFolderIcon_Click;
+                    _viewShowParentFolderIcon.CheckedChanged += viewShowParentFolderIcon_CheckedChanged;
                 }
             }
         }
@@ -734,20 +681,17 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderDesktop_Click;
-                ToolStripMenuItem folderDesktopLocal = _folderDesktop;
                 // Null on first assignment, so nothing is detached.
-                if (folderDesktopLocal is object)
+                if (_folderDesktop != null)
                 {
-                    folderDesktopLocal.Click -= value1;
+                    _folderDesktop.Click -= folderDesktop_Click;
                 }
 
                 _folderDesktop = value;
-                folderDesktopLocal = _folderDesktop;
                 // A null value leaves this folder entry with no handler.
-                if (folderDesktopLocal is object)
+                if (_folderDesktop != null)
                 {
-                    folderDesktopLocal.Click += value1;
+                    _folderDesktop.Click += folderDesktop_Click;
                 }
             }
         }
@@ -765,18 +709,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderDocuments_Click;
-                ToolStripMenuItem folderDocumentsLocal = _folderDocuments;
-                if (folderDocumentsLocal is object)
+                if (_folderDocuments != null)
                 {
-                    folderDocumentsLocal.Click -= value1;
+                    _folderDocuments.Click -= folderDocuments_Click;
                 }
 
                 _folderDocuments = value;
-                folderDocumentsLocal = _folderDocuments;
-                if (folderDocumentsLocal is object)
+                if (_folderDocuments != null)
                 {
-                    folderDocumentsLocal.Click += value1;
+                    _folderDocuments.Click += folderDocuments_Click;
                 }
             }
         }
@@ -794,18 +735,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderFavorites_Click;
-                ToolStripMenuItem folderFavoritesLocal = _folderFavorites;
-                if (folderFavoritesLocal is object)
+                if (_folderFavorites != null)
                 {
-                    folderFavoritesLocal.Click -= value1;
+                    _folderFavorites.Click -= folderFavorites_Click;
                 }
 
                 _folderFavorites = value;
-                folderFavoritesLocal = _folderFavorites;
-                if (folderFavoritesLocal is object)
+                if (_folderFavorites != null)
                 {
-                    folderFavoritesLocal.Click += value1;
+                    _folderFavorites.Click += folderFavorites_Click;
                 }
             }
         }
@@ -823,18 +761,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderMusic_Click;
-                ToolStripMenuItem folderMusicLocal = _folderMusic;
-                if (folderMusicLocal is object)
+                if (_folderMusic != null)
                 {
-                    folderMusicLocal.Click -= value1;
+                    _folderMusic.Click -= folderMusic_Click;
                 }
 
                 _folderMusic = value;
-                folderMusicLocal = _folderMusic;
-                if (folderMusicLocal is object)
+                if (_folderMusic != null)
                 {
-                    folderMusicLocal.Click += value1;
+                    _folderMusic.Click += folderMusic_Click;
                 }
             }
         }
@@ -852,18 +787,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderVideos_Click;
-                ToolStripMenuItem folderVideosLocal = _folderVideos;
-                if (folderVideosLocal is object)
+                if (_folderVideos != null)
                 {
-                    folderVideosLocal.Click -= value1;
+                    _folderVideos.Click -= folderVideos_Click;
                 }
 
                 _folderVideos = value;
-                folderVideosLocal = _folderVideos;
-                if (folderVideosLocal is object)
+                if (_folderVideos != null)
                 {
-                    folderVideosLocal.Click += value1;
+                    _folderVideos.Click += folderVideos_Click;
                 }
             }
         }
@@ -881,18 +813,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderPictures_Click;
-                ToolStripMenuItem folderPicturesLocal = _folderPictures;
-                if (folderPicturesLocal is object)
+                if (_folderPictures != null)
                 {
-                    folderPicturesLocal.Click -= value1;
+                    _folderPictures.Click -= folderPictures_Click;
                 }
 
                 _folderPictures = value;
-                folderPicturesLocal = _folderPictures;
-                if (folderPicturesLocal is object)
+                if (_folderPictures != null)
                 {
-                    folderPicturesLocal.Click += value1;
+                    _folderPictures.Click += folderPictures_Click;
                 }
             }
         }
@@ -910,18 +839,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderPrinters_Click;
-                ToolStripMenuItem folderPrintersLocal = _folderPrinters;
-                if (folderPrintersLocal is object)
+                if (_folderPrinters != null)
                 {
-                    folderPrintersLocal.Click -= value1;
+                    _folderPrinters.Click -= folderPrinters_Click;
                 }
 
                 _folderPrinters = value;
-                folderPrintersLocal = _folderPrinters;
-                if (folderPrintersLocal is object)
+                if (_folderPrinters != null)
                 {
-                    folderPrintersLocal.Click += value1;
+                    _folderPrinters.Click += folderPrinters_Click;
                 }
             }
         }
@@ -939,18 +865,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderStartMenu_Click;
-                ToolStripMenuItem folderStartMenuLocal = _folderStartMenu;
-                if (folderStartMenuLocal is object)
+                if (_folderStartMenu != null)
                 {
-                    folderStartMenuLocal.Click -= value1;
+                    _folderStartMenu.Click -= folderStartMenu_Click;
                 }
 
                 _folderStartMenu = value;
-                folderStartMenuLocal = _folderStartMenu;
-                if (folderStartMenuLocal is object)
+                if (_folderStartMenu != null)
                 {
-                    folderStartMenuLocal.Click += value1;
+                    _folderStartMenu.Click += folderStartMenu_Click;
                 }
             }
         }
@@ -968,18 +891,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderFonts_Click;
-                ToolStripMenuItem folderFontsLocal = _folderFonts;
-                if (folderFontsLocal is object)
+                if (_folderFonts != null)
                 {
-                    folderFontsLocal.Click -= value1;
+                    _folderFonts.Click -= folderFonts_Click;
                 }
 
                 _folderFonts = value;
-                folderFontsLocal = _folderFonts;
-                if (folderFontsLocal is object)
+                if (_folderFonts != null)
                 {
-                    folderFontsLocal.Click += value1;
+                    _folderFonts.Click += folderFonts_Click;
                 }
             }
         }
@@ -997,18 +917,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderConnections_Click;
-                ToolStripMenuItem folderConnectionsLocal = _folderConnections;
-                if (folderConnectionsLocal is object)
+                if (_folderConnections != null)
                 {
-                    folderConnectionsLocal.Click -= value1;
+                    _folderConnections.Click -= folderConnections_Click;
                 }
 
                 _folderConnections = value;
-                folderConnectionsLocal = _folderConnections;
-                if (folderConnectionsLocal is object)
+                if (_folderConnections != null)
                 {
-                    folderConnectionsLocal.Click += value1;
+                    _folderConnections.Click += folderConnections_Click;
                 }
             }
         }
@@ -1026,18 +943,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderDrives_Click;
-                ToolStripMenuItem folderDrivesLocal = _folderDrives;
-                if (folderDrivesLocal is object)
+                if (_folderDrives != null)
                 {
-                    folderDrivesLocal.Click -= value1;
+                    _folderDrives.Click -= folderDrives_Click;
                 }
 
                 _folderDrives = value;
-                folderDrivesLocal = _folderDrives;
-                if (folderDrivesLocal is object)
+                if (_folderDrives != null)
                 {
-                    folderDrivesLocal.Click += value1;
+                    _folderDrives.Click += folderDrives_Click;
                 }
             }
         }
@@ -1055,18 +969,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderOneDrive_Click;
-                ToolStripMenuItem folderOneDriveLocal = _folderOneDrive;
-                if (folderOneDriveLocal is object)
+                if (_folderOneDrive != null)
                 {
-                    folderOneDriveLocal.Click -= value1;
+                    _folderOneDrive.Click -= folderOneDrive_Click;
                 }
 
                 _folderOneDrive = value;
-                folderOneDriveLocal = _folderOneDrive;
-                if (folderOneDriveLocal is object)
+                if (_folderOneDrive != null)
                 {
-                    folderOneDriveLocal.Click += value1;
+                    _folderOneDrive.Click += folderOneDrive_Click;
                 }
             }
         }
@@ -1084,18 +995,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderControlPanel_Click;
-                ToolStripMenuItem folderControlPanelLocal = _folderControlPanel;
-                if (folderControlPanelLocal is object)
+                if (_folderControlPanel != null)
                 {
-                    folderControlPanelLocal.Click -= value1;
+                    _folderControlPanel.Click -= folderControlPanel_Click;
                 }
 
                 _folderControlPanel = value;
-                folderControlPanelLocal = _folderControlPanel;
-                if (folderControlPanelLocal is object)
+                if (_folderControlPanel != null)
                 {
-                    folderControlPanelLocal.Click += value1;
+                    _folderControlPanel.Click += folderControlPanel_Click;
                 }
             }
         }
@@ -1113,18 +1021,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderRecycleBin_Click;
-                ToolStripMenuItem folderRecycleBinLocal = _folderRecycleBin;
-                if (folderRecycleBinLocal is object)
+                if (_folderRecycleBin != null)
                 {
-                    folderRecycleBinLocal.Click -= value1;
+                    _folderRecycleBin.Click -= folderRecycleBin_Click;
                 }
 
                 _folderRecycleBin = value;
-                folderRecycleBinLocal = _folderRecycleBin;
-                if (folderRecycleBinLocal is object)
+                if (_folderRecycleBin != null)
                 {
-                    folderRecycleBinLocal.Click += value1;
+                    _folderRecycleBin.Click += folderRecycleBin_Click;
                 }
             }
         }
@@ -1142,18 +1047,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderNetwork_Click;
-                ToolStripMenuItem folderNetworkLocal = _folderNetwork;
-                if (folderNetworkLocal is object)
+                if (_folderNetwork != null)
                 {
-                    folderNetworkLocal.Click -= value1;
+                    _folderNetwork.Click -= folderNetwork_Click;
                 }
 
                 _folderNetwork = value;
-                folderNetworkLocal = _folderNetwork;
-                if (folderNetworkLocal is object)
+                if (_folderNetwork != null)
                 {
-                    folderNetworkLocal.Click += value1;
+                    _folderNetwork.Click += folderNetwork_Click;
                 }
             }
         }
@@ -1171,18 +1073,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderAppData_Click;
-                ToolStripMenuItem folderAppDataLocal = _folderAppData;
-                if (folderAppDataLocal is object)
+                if (_folderAppData != null)
                 {
-                    folderAppDataLocal.Click -= value1;
+                    _folderAppData.Click -= folderAppData_Click;
                 }
 
                 _folderAppData = value;
-                folderAppDataLocal = _folderAppData;
-                if (folderAppDataLocal is object)
+                if (_folderAppData != null)
                 {
-                    folderAppDataLocal.Click += value1;
+                    _folderAppData.Click += folderAppData_Click;
                 }
             }
         }
@@ -1200,18 +1099,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderLocalAppData_Click;
-                ToolStripMenuItem folderLocalAppDataLocal = _folderLocalAppData;
-                if (folderLocalAppDataLocal is object)
+                if (_folderLocalAppData != null)
                 {
-                    folderLocalAppDataLocal.Click -= value1;
+                    _folderLocalAppData.Click -= folderLocalAppData_Click;
                 }
 
                 _folderLocalAppData = value;
-                folderLocalAppDataLocal = _folderLocalAppData;
-                if (folderLocalAppDataLocal is object)
+                if (_folderLocalAppData != null)
                 {
-                    folderLocalAppDataLocal.Click += value1;
+                    _folderLocalAppData.Click += folderLocalAppData_Click;
                 }
             }
         }
@@ -1229,18 +1125,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderProgramData_Click;
-                ToolStripMenuItem folderProgramDataLocal = _folderProgramData;
-                if (folderProgramDataLocal is object)
+                if (_folderProgramData != null)
                 {
-                    folderProgramDataLocal.Click -= value1;
+                    _folderProgramData.Click -= folderProgramData_Click;
                 }
 
                 _folderProgramData = value;
-                folderProgramDataLocal = _folderProgramData;
-                if (folderProgramDataLocal is object)
+                if (_folderProgramData != null)
                 {
-                    folderProgramDataLocal.Click += value1;
+                    _folderProgramData.Click += folderProgramData_Click;
                 }
             }
         }
@@ -1258,18 +1151,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderHistory_Click;
-                ToolStripMenuItem folderHistoryLocal = _folderHistory;
-                if (folderHistoryLocal is object)
+                if (_folderHistory != null)
                 {
-                    folderHistoryLocal.Click -= value1;
+                    _folderHistory.Click -= folderHistory_Click;
                 }
 
                 _folderHistory = value;
-                folderHistoryLocal = _folderHistory;
-                if (folderHistoryLocal is object)
+                if (_folderHistory != null)
                 {
-                    folderHistoryLocal.Click += value1;
+                    _folderHistory.Click += folderHistory_Click;
                 }
             }
         }
@@ -1287,18 +1177,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderTemporaryInternetFiles_Click;
-                ToolStripMenuItem folderTemporaryInternetFilesLocal = _folderTemporaryInternetFiles;
-                if (folderTemporaryInternetFilesLocal is object)
+                if (_folderTemporaryInternetFiles != null)
                 {
-                    folderTemporaryInternetFilesLocal.Click -= value1;
+                    _folderTemporaryInternetFiles.Click -= folderTemporaryInternetFiles_Click;
                 }
 
                 _folderTemporaryInternetFiles = value;
-                folderTemporaryInternetFilesLocal = _folderTemporaryInternetFiles;
-                if (folderTemporaryInternetFilesLocal is object)
+                if (_folderTemporaryInternetFiles != null)
                 {
-                    folderTemporaryInternetFilesLocal.Click += value1;
+                    _folderTemporaryInternetFiles.Click += folderTemporaryInternetFiles_Click;
                 }
             }
         }
@@ -1316,18 +1203,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderCookies_Click;
-                ToolStripMenuItem folderCookiesLocal = _folderCookies;
-                if (folderCookiesLocal is object)
+                if (_folderCookies != null)
                 {
-                    folderCookiesLocal.Click -= value1;
+                    _folderCookies.Click -= folderCookies_Click;
                 }
 
                 _folderCookies = value;
-                folderCookiesLocal = _folderCookies;
-                if (folderCookiesLocal is object)
+                if (_folderCookies != null)
                 {
-                    folderCookiesLocal.Click += value1;
+                    _folderCookies.Click += folderCookies_Click;
                 }
             }
         }
@@ -1415,18 +1299,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.btnStopSearch_Click;
-                Button btnStopSearchLocal = _btnStopSearch;
-                if (btnStopSearchLocal is object)
+                if (_btnStopSearch != null)
                 {
-                    btnStopSearchLocal.Click -= value1;
+                    _btnStopSearch.Click -= btnStopSearch_Click;
                 }
 
                 _btnStopSearch = value;
-                btnStopSearchLocal = _btnStopSearch;
-                if (btnStopSearchLocal is object)
+                if (_btnStopSearch != null)
                 {
-                    btnStopSearchLocal.Click += value1;
+                    _btnStopSearch.Click += btnStopSearch_Click;
                 }
             }
         }
@@ -1444,18 +1325,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.btnStartSearch_Click;
-                Button btnStartSearchLocal = _btnStartSearch;
-                if (btnStartSearchLocal is object)
+                if (_btnStartSearch != null)
                 {
-                    btnStartSearchLocal.Click -= value1;
+                    _btnStartSearch.Click -= btnStartSearch_Click;
                 }
 
                 _btnStartSearch = value;
-                btnStartSearchLocal = _btnStartSearch;
-                if (btnStartSearchLocal is object)
+                if (_btnStartSearch != null)
                 {
-                    btnStartSearchLocal.Click += value1;
+                    _btnStartSearch.Click += btnStartSearch_Click;
                 }
             }
         }
@@ -1473,27 +1351,21 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler<SearchProgressChangedEventArgs> value1 = this.OnSearchResultsSearchProgressChanged;
-                EventHandler<SearchCompletedEventArgs> value2 = this.OnSearchResultsSearchCompleted;
-                EventHandler<SearchExceptionEventArgs> value3 = this.OnSearchResultsSearchExceptionOccurred;
-                EventHandler value4 = this.OnSearchResultsItemListChanged;
-                FileList searchResultsLocal = _searchResults;
-                if (searchResultsLocal is object)
+                if (_searchResults != null)
                 {
-                    searchResultsLocal.SearchProgressChanged -= value1;
-                    searchResultsLocal.SearchCompleted -= value2;
-                    searchResultsLocal.SearchExceptionOccurred -= value3;
-                    searchResultsLocal.ItemListChanged -= value4;
+                    _searchResults.SearchProgressChanged -= OnSearchResultsSearchProgressChanged;
+                    _searchResults.SearchCompleted -= OnSearchResultsSearchCompleted;
+                    _searchResults.SearchExceptionOccurred -= OnSearchResultsSearchExceptionOccurred;
+                    _searchResults.ItemListChanged -= OnSearchResultsItemListChanged;
                 }
 
                 _searchResults = value;
-                searchResultsLocal = _searchResults;
-                if (searchResultsLocal is object)
+                if (_searchResults != null)
                 {
-                    searchResultsLocal.SearchProgressChanged += value1;
-                    searchResultsLocal.SearchCompleted += value2;
-                    searchResultsLocal.SearchExceptionOccurred += value3;
-                    searchResultsLocal.ItemListChanged += value4;
+                    _searchResults.SearchProgressChanged += OnSearchResultsSearchProgressChanged;
+                    _searchResults.SearchCompleted += OnSearchResultsSearchCompleted;
+                    _searchResults.SearchExceptionOccurred += OnSearchResultsSearchExceptionOccurred;
+                    _searchResults.ItemListChanged += OnSearchResultsItemListChanged;
                 }
             }
         }
@@ -1581,18 +1453,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.btnBrowse_Click;
-                Button btnBrowseLocal = _btnBrowse;
-                if (btnBrowseLocal is object)
+                if (_btnBrowse != null)
                 {
-                    btnBrowseLocal.Click -= value1;
+                    _btnBrowse.Click -= btnBrowse_Click;
                 }
 
                 _btnBrowse = value;
-                btnBrowseLocal = _btnBrowse;
-                if (btnBrowseLocal is object)
+                if (_btnBrowse != null)
                 {
-                    btnBrowseLocal.Click += value1;
+                    _btnBrowse.Click += btnBrowse_Click;
                 }
             }
         }
@@ -1624,18 +1493,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                KeyEventHandler value1 = this.OnTextBoxSearchPatternKeyDown;
-                TextBox textBoxSearchPatternLocal = _textBoxSearchPattern;
-                if (textBoxSearchPatternLocal is object)
+                if (_textBoxSearchPattern != null)
                 {
-                    textBoxSearchPatternLocal.KeyDown -= value1;
+                    _textBoxSearchPattern.KeyDown -= OnTextBoxSearchPatternKeyDown;
                 }
 
                 _textBoxSearchPattern = value;
-                textBoxSearchPatternLocal = _textBoxSearchPattern;
-                if (textBoxSearchPatternLocal is object)
+                if (_textBoxSearchPattern != null)
                 {
-                    textBoxSearchPatternLocal.KeyDown += value1;
+                    _textBoxSearchPattern.KeyDown += OnTextBoxSearchPatternKeyDown;
                 }
             }
         }
@@ -1737,18 +1603,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.OnRadioButtonFindSpecificallyAccessedFilesCheckedChanged;
-                RadioButton radioButtonFindSpecificallyAccessedFilesLocal = _radioButtonFindSpecificallyAccessedFiles;
-                if (radioButtonFindSpecificallyAccessedFilesLocal is object)
+                if (_radioButtonFindSpecificallyAccessedFiles != null)
                 {
-                    radioButtonFindSpecificallyAccessedFilesLocal.CheckedChanged -= value1;
+                    _radioButtonFindSpecificallyAccessedFiles.CheckedChanged -= OnRadioButtonFindSpecificallyAccessedFilesCheckedChanged;
                 }
 
                 _radioButtonFindSpecificallyAccessedFiles = value;
-                radioButtonFindSpecificallyAccessedFilesLocal = _radioButtonFindSpecificallyAccessedFiles;
-                if (radioButtonFindSpecificallyAccessedFilesLocal is object)
+                if (_radioButtonFindSpecificallyAccessedFiles != null)
                 {
-                    radioButtonFindSpecificallyAccessedFilesLocal.CheckedChanged += value1;
+                    _radioButtonFindSpecificallyAccessedFiles.CheckedChanged += OnRadioButtonFindSpecificallyAccessedFilesCheckedChanged;
                 }
             }
         }
@@ -1878,18 +1741,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.OnCheckBoxKiBCheckedChanged;
-                CheckBox checkBoxNoLessThanKiBLocal = _checkBoxNoLessThanKiB;
-                if (checkBoxNoLessThanKiBLocal is object)
+                if (_checkBoxNoLessThanKiB != null)
                 {
-                    checkBoxNoLessThanKiBLocal.CheckedChanged -= value1;
+                    _checkBoxNoLessThanKiB.CheckedChanged -= OnCheckBoxKiBCheckedChanged;
                 }
 
                 _checkBoxNoLessThanKiB = value;
-                checkBoxNoLessThanKiBLocal = _checkBoxNoLessThanKiB;
-                if (checkBoxNoLessThanKiBLocal is object)
+                if (_checkBoxNoLessThanKiB != null)
                 {
-                    checkBoxNoLessThanKiBLocal.CheckedChanged += value1;
+                    _checkBoxNoLessThanKiB.CheckedChanged += OnCheckBoxKiBCheckedChanged;
                 }
             }
         }
@@ -1907,18 +1767,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.OnCheckBoxKiBCheckedChanged;
-                CheckBox checkBoxNoMoreThanKiBLocal = _checkBoxNoMoreThanKiB;
-                if (checkBoxNoMoreThanKiBLocal is object)
+                if (_checkBoxNoMoreThanKiB != null)
                 {
-                    checkBoxNoMoreThanKiBLocal.CheckedChanged -= value1;
+                    _checkBoxNoMoreThanKiB.CheckedChanged -= OnCheckBoxKiBCheckedChanged;
                 }
 
                 _checkBoxNoMoreThanKiB = value;
-                checkBoxNoMoreThanKiBLocal = _checkBoxNoMoreThanKiB;
-                if (checkBoxNoMoreThanKiBLocal is object)
+                if (_checkBoxNoMoreThanKiB != null)
                 {
-                    checkBoxNoMoreThanKiBLocal.CheckedChanged += value1;
+                    _checkBoxNoMoreThanKiB.CheckedChanged += OnCheckBoxKiBCheckedChanged;
                 }
             }
         }
@@ -2104,24 +1961,19 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                ListViewItemSelectionChangedEventHandler value1 = this.ShellListView_LeftPane_ItemSelectionChanged;
-                EventHandler<BeforeShellCommandEventArgs> value2 = this.ShellListView_LeftPane_BeforeShellCommand;
-                EventHandler<OperationEventArgs> value3 = this.ShellListView_LeftPane_OperationPerformed;
-                ShellListView ShellListView_LeftPaneLocal = _ShellListView_LeftPane;
-                if (ShellListView_LeftPaneLocal is object)
+                if (_ShellListView_LeftPane != null)
                 {
-                    ShellListView_LeftPaneLocal.ItemSelectionChanged -= value1;
-                    ShellListView_LeftPaneLocal.BeforeShellCommand -= value2;
-                    ShellListView_LeftPaneLocal.OperationPerformed -= value3;
+                    _ShellListView_LeftPane.ItemSelectionChanged -= ShellListView_LeftPane_ItemSelectionChanged;
+                    _ShellListView_LeftPane.BeforeShellCommand -= ShellListView_LeftPane_BeforeShellCommand;
+                    _ShellListView_LeftPane.OperationPerformed -= ShellListView_LeftPane_OperationPerformed;
                 }
 
                 _ShellListView_LeftPane = value;
-                ShellListView_LeftPaneLocal = _ShellListView_LeftPane;
-                if (ShellListView_LeftPaneLocal is object)
+                if (_ShellListView_LeftPane != null)
                 {
-                    ShellListView_LeftPaneLocal.ItemSelectionChanged += value1;
-                    ShellListView_LeftPaneLocal.BeforeShellCommand += value2;
-                    ShellListView_LeftPaneLocal.OperationPerformed += value3;
+                    _ShellListView_LeftPane.ItemSelectionChanged += ShellListView_LeftPane_ItemSelectionChanged;
+                    _ShellListView_LeftPane.BeforeShellCommand += ShellListView_LeftPane_BeforeShellCommand;
+                    _ShellListView_LeftPane.OperationPerformed += ShellListView_LeftPane_OperationPerformed;
                 }
             }
         }
@@ -2223,24 +2075,19 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                ListViewItemSelectionChangedEventHandler value1 = this.ShellListView_RightPane_ItemSelectionChanged;
-                EventHandler<BeforeShellCommandEventArgs> value2 = this.ShellListView_RightPane_BeforeShellCommand;
-                EventHandler<OperationEventArgs> value3 = this.ShellListView_RightPane_OperationPerformed;
-                ShellListView ShellListView_RightPaneLocal = _ShellListView_RightPane;
-                if (ShellListView_RightPaneLocal is object)
+                if (_ShellListView_RightPane != null)
                 {
-                    ShellListView_RightPaneLocal.ItemSelectionChanged -= value1;
-                    ShellListView_RightPaneLocal.BeforeShellCommand -= value2;
-                    ShellListView_RightPaneLocal.OperationPerformed -= value3;
+                    _ShellListView_RightPane.ItemSelectionChanged -= ShellListView_RightPane_ItemSelectionChanged;
+                    _ShellListView_RightPane.BeforeShellCommand -= ShellListView_RightPane_BeforeShellCommand;
+                    _ShellListView_RightPane.OperationPerformed -= ShellListView_RightPane_OperationPerformed;
                 }
 
                 _ShellListView_RightPane = value;
-                ShellListView_RightPaneLocal = _ShellListView_RightPane;
-                if (ShellListView_RightPaneLocal is object)
+                if (_ShellListView_RightPane != null)
                 {
-                    ShellListView_RightPaneLocal.ItemSelectionChanged += value1;
-                    ShellListView_RightPaneLocal.BeforeShellCommand += value2;
-                    ShellListView_RightPaneLocal.OperationPerformed += value3;
+                    _ShellListView_RightPane.ItemSelectionChanged += ShellListView_RightPane_ItemSelectionChanged;
+                    _ShellListView_RightPane.BeforeShellCommand += ShellListView_RightPane_BeforeShellCommand;
+                    _ShellListView_RightPane.OperationPerformed += ShellListView_RightPane_OperationPerformed;
                 }
             }
         }
@@ -2272,18 +2119,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.toolStripButtonUp_RightPane_Click;
-                ToolStripButton toolStripButtonUp_RightPaneLocal = _toolStripButtonUp_RightPane;
-                if (toolStripButtonUp_RightPaneLocal is object)
+                if (_toolStripButtonUp_RightPane != null)
                 {
-                    toolStripButtonUp_RightPaneLocal.Click -= value1;
+                    _toolStripButtonUp_RightPane.Click -= toolStripButtonUp_RightPane_Click;
                 }
 
                 _toolStripButtonUp_RightPane = value;
-                toolStripButtonUp_RightPaneLocal = _toolStripButtonUp_RightPane;
-                if (toolStripButtonUp_RightPaneLocal is object)
+                if (_toolStripButtonUp_RightPane != null)
                 {
-                    toolStripButtonUp_RightPaneLocal.Click += value1;
+                    _toolStripButtonUp_RightPane.Click += toolStripButtonUp_RightPane_Click;
                 }
             }
         }
@@ -2329,18 +2173,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewDetails_RightPane_Click;
-                ToolStripMenuItem viewDetails_RightPaneLocal = _viewDetails_RightPane;
-                if (viewDetails_RightPaneLocal is object)
+                if (_viewDetails_RightPane != null)
                 {
-                    viewDetails_RightPaneLocal.Click -= value1;
+                    _viewDetails_RightPane.Click -= viewDetails_RightPane_Click;
                 }
 
                 _viewDetails_RightPane = value;
-                viewDetails_RightPaneLocal = _viewDetails_RightPane;
-                if (viewDetails_RightPaneLocal is object)
+                if (_viewDetails_RightPane != null)
                 {
-                    viewDetails_RightPaneLocal.Click += value1;
+                    _viewDetails_RightPane.Click += viewDetails_RightPane_Click;
                 }
             }
         }
@@ -2358,18 +2199,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewList_RightPane_Click;
-                ToolStripMenuItem viewList_RightPaneLocal = _viewList_RightPane;
-                if (viewList_RightPaneLocal is object)
+                if (_viewList_RightPane != null)
                 {
-                    viewList_RightPaneLocal.Click -= value1;
+                    _viewList_RightPane.Click -= viewList_RightPane_Click;
                 }
 
                 _viewList_RightPane = value;
-                viewList_RightPaneLocal = _viewList_RightPane;
-                if (viewList_RightPaneLocal is object)
+                if (_viewList_RightPane != null)
                 {
-                    viewList_RightPaneLocal.Click += value1;
+                    _viewList_RightPane.Click += viewList_RightPane_Click;
                 }
             }
         }
@@ -2387,18 +2225,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewTile_RightPane_Click;
-                ToolStripMenuItem viewTile_RightPaneLocal = _viewTile_RightPane;
-                if (viewTile_RightPaneLocal is object)
+                if (_viewTile_RightPane != null)
                 {
-                    viewTile_RightPaneLocal.Click -= value1;
+                    _viewTile_RightPane.Click -= viewTile_RightPane_Click;
                 }
 
                 _viewTile_RightPane = value;
-                viewTile_RightPaneLocal = _viewTile_RightPane;
-                if (viewTile_RightPaneLocal is object)
+                if (_viewTile_RightPane != null)
                 {
-                    viewTile_RightPaneLocal.Click += value1;
+                    _viewTile_RightPane.Click += viewTile_RightPane_Click;
                 }
             }
         }
@@ -2416,18 +2251,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewThumbnails_RightPane_Click;
-                ToolStripMenuItem viewThumbnails_RightPaneLocal = _viewThumbnails_RightPane;
-                if (viewThumbnails_RightPaneLocal is object)
+                if (_viewThumbnails_RightPane != null)
                 {
-                    viewThumbnails_RightPaneLocal.Click -= value1;
+                    _viewThumbnails_RightPane.Click -= viewThumbnails_RightPane_Click;
                 }
 
                 _viewThumbnails_RightPane = value;
-                viewThumbnails_RightPaneLocal = _viewThumbnails_RightPane;
-                if (viewThumbnails_RightPaneLocal is object)
+                if (_viewThumbnails_RightPane != null)
                 {
-                    viewThumbnails_RightPaneLocal.Click += value1;
+                    _viewThumbnails_RightPane.Click += viewThumbnails_RightPane_Click;
                 }
             }
         }
@@ -2445,18 +2277,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewLargeIcons_RightPane_Click;
-                ToolStripMenuItem viewLargeIcons_RightPaneLocal = _viewLargeIcons_RightPane;
-                if (viewLargeIcons_RightPaneLocal is object)
+                if (_viewLargeIcons_RightPane != null)
                 {
-                    viewLargeIcons_RightPaneLocal.Click -= value1;
+                    _viewLargeIcons_RightPane.Click -= viewLargeIcons_RightPane_Click;
                 }
 
                 _viewLargeIcons_RightPane = value;
-                viewLargeIcons_RightPaneLocal = _viewLargeIcons_RightPane;
-                if (viewLargeIcons_RightPaneLocal is object)
+                if (_viewLargeIcons_RightPane != null)
                 {
-                    viewLargeIcons_RightPaneLocal.Click += value1;
+                    _viewLargeIcons_RightPane.Click += viewLargeIcons_RightPane_Click;
                 }
             }
         }
@@ -2474,18 +2303,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewLargerIcons_RightPane_Click;
-                ToolStripMenuItem viewLargerIcons_RightPaneLocal = _viewLargerIcons_RightPane;
-                if (viewLargerIcons_RightPaneLocal is object)
+                if (_viewLargerIcons_RightPane != null)
                 {
-                    viewLargerIcons_RightPaneLocal.Click -= value1;
+                    _viewLargerIcons_RightPane.Click -= viewLargerIcons_RightPane_Click;
                 }
 
                 _viewLargerIcons_RightPane = value;
-                viewLargerIcons_RightPaneLocal = _viewLargerIcons_RightPane;
-                if (viewLargerIcons_RightPaneLocal is object)
+                if (_viewLargerIcons_RightPane != null)
                 {
-                    viewLargerIcons_RightPaneLocal.Click += value1;
+                    _viewLargerIcons_RightPane.Click += viewLargerIcons_RightPane_Click;
                 }
             }
         }
@@ -2503,18 +2329,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewExtraLarge_RightPane_Click;
-                ToolStripMenuItem viewExtraLarge_RightPaneLocal = _viewExtraLarge_RightPane;
-                if (viewExtraLarge_RightPaneLocal is object)
+                if (_viewExtraLarge_RightPane != null)
                 {
-                    viewExtraLarge_RightPaneLocal.Click -= value1;
+                    _viewExtraLarge_RightPane.Click -= viewExtraLarge_RightPane_Click;
                 }
 
                 _viewExtraLarge_RightPane = value;
-                viewExtraLarge_RightPaneLocal = _viewExtraLarge_RightPane;
-                if (viewExtraLarge_RightPaneLocal is object)
+                if (_viewExtraLarge_RightPane != null)
                 {
-                    viewExtraLarge_RightPaneLocal.Click += value1;
+                    _viewExtraLarge_RightPane.Click += viewExtraLarge_RightPane_Click;
                 }
             }
         }
@@ -2546,18 +2369,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewShowHiddenFiles_RightPane_Click;
-                ToolStripMenuItem viewShowHiddenFiles_RightPaneLocal = _viewShowHiddenFiles_RightPane;
-                if (viewShowHiddenFiles_RightPaneLocal is object)
+                if (_viewShowHiddenFiles_RightPane != null)
                 {
-                    viewShowHiddenFiles_RightPaneLocal.Click -= value1;
+                    _viewShowHiddenFiles_RightPane.Click -= viewShowHiddenFiles_RightPane_Click;
                 }
 
                 _viewShowHiddenFiles_RightPane = value;
-                viewShowHiddenFiles_RightPaneLocal = _viewShowHiddenFiles_RightPane;
-                if (viewShowHiddenFiles_RightPaneLocal is object)
+                if (_viewShowHiddenFiles_RightPane != null)
                 {
-                    viewShowHiddenFiles_RightPaneLocal.Click += value1;
+                    _viewShowHiddenFiles_RightPane.Click += viewShowHiddenFiles_RightPane_Click;
                 }
             }
         }
@@ -2589,21 +2409,17 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewShowMultipleRoots_RightPane_Click;
-                EventHandler value2 = this.viewShowMultipleRoots_RightPane_CheckedChanged;
-                ToolStripMenuItem viewShowMultipleRoots_RightPaneLocal = _viewShowMultipleRoots_RightPane;
-                if (viewShowMultipleRoots_RightPaneLocal is object)
+                if (_viewShowMultipleRoots_RightPane != null)
                 {
-                    viewShowMultipleRoots_RightPaneLocal.Click -= value1;
-                    viewShowMultipleRoots_RightPaneLocal.CheckedChanged -= value2;
+                    _viewShowMultipleRoots_RightPane.Click -= viewShowMultipleRoots_RightPane_Click;
+                    _viewShowMultipleRoots_RightPane.CheckedChanged -= viewShowMultipleRoots_RightPane_CheckedChanged;
                 }
 
                 _viewShowMultipleRoots_RightPane = value;
-                viewShowMultipleRoots_RightPaneLocal = _viewShowMultipleRoots_RightPane;
-                if (viewShowMultipleRoots_RightPaneLocal is object)
+                if (_viewShowMultipleRoots_RightPane != null)
                 {
-                    viewShowMultipleRoots_RightPaneLocal.Click += value1;
-                    viewShowMultipleRoots_RightPaneLocal.CheckedChanged += value2;
+                    _viewShowMultipleRoots_RightPane.Click += viewShowMultipleRoots_RightPane_Click;
+                    _viewShowMultipleRoots_RightPane.CheckedChanged += viewShowMultipleRoots_RightPane_CheckedChanged;
                 }
             }
         }
@@ -2635,21 +2451,17 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewShowParentFolderIcon_RightPane_Click;
-                EventHandler value2 = this.viewShowParentFolderIcon_RightPane_CheckedChanged;
-                ToolStripMenuItem viewShowParentFolderIcon_RightPaneLocal = _viewShowParentFolderIcon_RightPane;
-                if (viewShowParentFolderIcon_RightPaneLocal is object)
+                if (_viewShowParentFolderIcon_RightPane != null)
                 {
-                    viewShowParentFolderIcon_RightPaneLocal.Click -= value1;
-                    viewShowParentFolderIcon_RightPaneLocal.CheckedChanged -= value2;
+                    _viewShowParentFolderIcon_RightPane.Click -= viewShowParentFolderIcon_RightPane_Click;
+                    _viewShowParentFolderIcon_RightPane.CheckedChanged -= viewShowParentFolderIcon_RightPane_CheckedChanged;
                 }
 
                 _viewShowParentFolderIcon_RightPane = value;
-                viewShowParentFolderIcon_RightPaneLocal = _viewShowParentFolderIcon_RightPane;
-                if (viewShowParentFolderIcon_RightPaneLocal is object)
+                if (_viewShowParentFolderIcon_RightPane != null)
                 {
-                    viewShowParentFolderIcon_RightPaneLocal.Click += value1;
-                    viewShowParentFolderIcon_RightPaneLocal.CheckedChanged += value2;
+                    _viewShowParentFolderIcon_RightPane.Click += viewShowParentFolderIcon_RightPane_Click;
+                    _viewShowParentFolderIcon_RightPane.CheckedChanged += viewShowParentFolderIcon_RightPane_CheckedChanged;
                 }
             }
         }
@@ -2681,18 +2493,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderDesktop_RightPane_Click;
-                ToolStripMenuItem folderDesktop_RightPaneLocal = _folderDesktop_RightPane;
-                if (folderDesktop_RightPaneLocal is object)
+                if (_folderDesktop_RightPane != null)
                 {
-                    folderDesktop_RightPaneLocal.Click -= value1;
+                    _folderDesktop_RightPane.Click -= folderDesktop_RightPane_Click;
                 }
 
                 _folderDesktop_RightPane = value;
-                folderDesktop_RightPaneLocal = _folderDesktop_RightPane;
-                if (folderDesktop_RightPaneLocal is object)
+                if (_folderDesktop_RightPane != null)
                 {
-                    folderDesktop_RightPaneLocal.Click += value1;
+                    _folderDesktop_RightPane.Click += folderDesktop_RightPane_Click;
                 }
             }
         }
@@ -2710,18 +2519,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderDocuments_RightPane_Click;
-                ToolStripMenuItem folderDocuments_RightPaneLocal = _folderDocuments_RightPane;
-                if (folderDocuments_RightPaneLocal is object)
+                if (_folderDocuments_RightPane != null)
                 {
-                    folderDocuments_RightPaneLocal.Click -= value1;
+                    _folderDocuments_RightPane.Click -= folderDocuments_RightPane_Click;
                 }
 
                 _folderDocuments_RightPane = value;
-                folderDocuments_RightPaneLocal = _folderDocuments_RightPane;
-                if (folderDocuments_RightPaneLocal is object)
+                if (_folderDocuments_RightPane != null)
                 {
-                    folderDocuments_RightPaneLocal.Click += value1;
+                    _folderDocuments_RightPane.Click += folderDocuments_RightPane_Click;
                 }
             }
         }
@@ -2739,18 +2545,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderFavorites_RightPane_Click;
-                ToolStripMenuItem folderFavorites_RightPaneLocal = _folderFavorites_RightPane;
-                if (folderFavorites_RightPaneLocal is object)
+                if (_folderFavorites_RightPane != null)
                 {
-                    folderFavorites_RightPaneLocal.Click -= value1;
+                    _folderFavorites_RightPane.Click -= folderFavorites_RightPane_Click;
                 }
 
                 _folderFavorites_RightPane = value;
-                folderFavorites_RightPaneLocal = _folderFavorites_RightPane;
-                if (folderFavorites_RightPaneLocal is object)
+                if (_folderFavorites_RightPane != null)
                 {
-                    folderFavorites_RightPaneLocal.Click += value1;
+                    _folderFavorites_RightPane.Click += folderFavorites_RightPane_Click;
                 }
             }
         }
@@ -2768,18 +2571,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderMusic_RightPane_Click;
-                ToolStripMenuItem folderMusic_RightPaneLocal = _folderMusic_RightPane;
-                if (folderMusic_RightPaneLocal is object)
+                if (_folderMusic_RightPane != null)
                 {
-                    folderMusic_RightPaneLocal.Click -= value1;
+                    _folderMusic_RightPane.Click -= folderMusic_RightPane_Click;
                 }
 
                 _folderMusic_RightPane = value;
-                folderMusic_RightPaneLocal = _folderMusic_RightPane;
-                if (folderMusic_RightPaneLocal is object)
+                if (_folderMusic_RightPane != null)
                 {
-                    folderMusic_RightPaneLocal.Click += value1;
+                    _folderMusic_RightPane.Click += folderMusic_RightPane_Click;
                 }
             }
         }
@@ -2797,18 +2597,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderVideos_RightPane_Click;
-                ToolStripMenuItem folderVideos_RightPaneLocal = _folderVideos_RightPane;
-                if (folderVideos_RightPaneLocal is object)
+                if (_folderVideos_RightPane != null)
                 {
-                    folderVideos_RightPaneLocal.Click -= value1;
+                    _folderVideos_RightPane.Click -= folderVideos_RightPane_Click;
                 }
 
                 _folderVideos_RightPane = value;
-                folderVideos_RightPaneLocal = _folderVideos_RightPane;
-                if (folderVideos_RightPaneLocal is object)
+                if (_folderVideos_RightPane != null)
                 {
-                    folderVideos_RightPaneLocal.Click += value1;
+                    _folderVideos_RightPane.Click += folderVideos_RightPane_Click;
                 }
             }
         }
@@ -2826,18 +2623,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderPictures_RightPane_Click;
-                ToolStripMenuItem folderPictures_RightPaneLocal = _folderPictures_RightPane;
-                if (folderPictures_RightPaneLocal is object)
+                if (_folderPictures_RightPane != null)
                 {
-                    folderPictures_RightPaneLocal.Click -= value1;
+                    _folderPictures_RightPane.Click -= folderPictures_RightPane_Click;
                 }
 
                 _folderPictures_RightPane = value;
-                folderPictures_RightPaneLocal = _folderPictures_RightPane;
-                if (folderPictures_RightPaneLocal is object)
+                if (_folderPictures_RightPane != null)
                 {
-                    folderPictures_RightPaneLocal.Click += value1;
+                    _folderPictures_RightPane.Click += folderPictures_RightPane_Click;
                 }
             }
         }
@@ -2855,18 +2649,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderPrinters_RightPane_Click;
-                ToolStripMenuItem folderPrinters_RightPaneLocal = _folderPrinters_RightPane;
-                if (folderPrinters_RightPaneLocal is object)
+                if (_folderPrinters_RightPane != null)
                 {
-                    folderPrinters_RightPaneLocal.Click -= value1;
+                    _folderPrinters_RightPane.Click -= folderPrinters_RightPane_Click;
                 }
 
                 _folderPrinters_RightPane = value;
-                folderPrinters_RightPaneLocal = _folderPrinters_RightPane;
-                if (folderPrinters_RightPaneLocal is object)
+                if (_folderPrinters_RightPane != null)
                 {
-                    folderPrinters_RightPaneLocal.Click += value1;
+                    _folderPrinters_RightPane.Click += folderPrinters_RightPane_Click;
                 }
             }
         }
@@ -2884,18 +2675,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderStartMenu_RightPane_Click;
-                ToolStripMenuItem folderStartMenu_RightPaneLocal = _folderStartMenu_RightPane;
-                if (folderStartMenu_RightPaneLocal is object)
+                if (_folderStartMenu_RightPane != null)
                 {
-                    folderStartMenu_RightPaneLocal.Click -= value1;
+                    _folderStartMenu_RightPane.Click -= folderStartMenu_RightPane_Click;
                 }
 
                 _folderStartMenu_RightPane = value;
-                folderStartMenu_RightPaneLocal = _folderStartMenu_RightPane;
-                if (folderStartMenu_RightPaneLocal is object)
+                if (_folderStartMenu_RightPane != null)
                 {
-                    folderStartMenu_RightPaneLocal.Click += value1;
+                    _folderStartMenu_RightPane.Click += folderStartMenu_RightPane_Click;
                 }
             }
         }
@@ -2913,18 +2701,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderFonts_RightPane_Click;
-                ToolStripMenuItem folderFonts_RightPaneLocal = _folderFonts_RightPane;
-                if (folderFonts_RightPaneLocal is object)
+                if (_folderFonts_RightPane != null)
                 {
-                    folderFonts_RightPaneLocal.Click -= value1;
+                    _folderFonts_RightPane.Click -= folderFonts_RightPane_Click;
                 }
 
                 _folderFonts_RightPane = value;
-                folderFonts_RightPaneLocal = _folderFonts_RightPane;
-                if (folderFonts_RightPaneLocal is object)
+                if (_folderFonts_RightPane != null)
                 {
-                    folderFonts_RightPaneLocal.Click += value1;
+                    _folderFonts_RightPane.Click += folderFonts_RightPane_Click;
                 }
             }
         }
@@ -2942,18 +2727,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderConnections_RightPane_Click;
-                ToolStripMenuItem folderConnections_RightPaneLocal = _folderConnections_RightPane;
-                if (folderConnections_RightPaneLocal is object)
+                if (_folderConnections_RightPane != null)
                 {
-                    folderConnections_RightPaneLocal.Click -= value1;
+                    _folderConnections_RightPane.Click -= folderConnections_RightPane_Click;
                 }
 
                 _folderConnections_RightPane = value;
-                folderConnections_RightPaneLocal = _folderConnections_RightPane;
-                if (folderConnections_RightPaneLocal is object)
+                if (_folderConnections_RightPane != null)
                 {
-                    folderConnections_RightPaneLocal.Click += value1;
+                    _folderConnections_RightPane.Click += folderConnections_RightPane_Click;
                 }
             }
         }
@@ -2971,18 +2753,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderDrives_RightPane_Click;
-                ToolStripMenuItem folderDrives_RightPaneLocal = _folderDrives_RightPane;
-                if (folderDrives_RightPaneLocal is object)
+                if (_folderDrives_RightPane != null)
                 {
-                    folderDrives_RightPaneLocal.Click -= value1;
+                    _folderDrives_RightPane.Click -= folderDrives_RightPane_Click;
                 }
 
                 _folderDrives_RightPane = value;
-                folderDrives_RightPaneLocal = _folderDrives_RightPane;
-                if (folderDrives_RightPaneLocal is object)
+                if (_folderDrives_RightPane != null)
                 {
-                    folderDrives_RightPaneLocal.Click += value1;
+                    _folderDrives_RightPane.Click += folderDrives_RightPane_Click;
                 }
             }
         }
@@ -3000,18 +2779,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderOneDrive_RightPane_Click;
-                ToolStripMenuItem folderOneDrive_RightPaneLocal = _folderOneDrive_RightPane;
-                if (folderOneDrive_RightPaneLocal is object)
+                if (_folderOneDrive_RightPane != null)
                 {
-                    folderOneDrive_RightPaneLocal.Click -= value1;
+                    _folderOneDrive_RightPane.Click -= folderOneDrive_RightPane_Click;
                 }
 
                 _folderOneDrive_RightPane = value;
-                folderOneDrive_RightPaneLocal = _folderOneDrive_RightPane;
-                if (folderOneDrive_RightPaneLocal is object)
+                if (_folderOneDrive_RightPane != null)
                 {
-                    folderOneDrive_RightPaneLocal.Click += value1;
+                    _folderOneDrive_RightPane.Click += folderOneDrive_RightPane_Click;
                 }
             }
         }
@@ -3029,18 +2805,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderControlPanel_RightPane_Click;
-                ToolStripMenuItem folderControlPanel_RightPaneLocal = _folderControlPanel_RightPane;
-                if (folderControlPanel_RightPaneLocal is object)
+                if (_folderControlPanel_RightPane != null)
                 {
-                    folderControlPanel_RightPaneLocal.Click -= value1;
+                    _folderControlPanel_RightPane.Click -= folderControlPanel_RightPane_Click;
                 }
 
                 _folderControlPanel_RightPane = value;
-                folderControlPanel_RightPaneLocal = _folderControlPanel_RightPane;
-                if (folderControlPanel_RightPaneLocal is object)
+                if (_folderControlPanel_RightPane != null)
                 {
-                    folderControlPanel_RightPaneLocal.Click += value1;
+                    _folderControlPanel_RightPane.Click += folderControlPanel_RightPane_Click;
                 }
             }
         }
@@ -3058,18 +2831,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderRecycleBin_RightPane_Click;
-                ToolStripMenuItem folderRecycleBin_RightPaneLocal = _folderRecycleBin_RightPane;
-                if (folderRecycleBin_RightPaneLocal is object)
+                if (_folderRecycleBin_RightPane != null)
                 {
-                    folderRecycleBin_RightPaneLocal.Click -= value1;
+                    _folderRecycleBin_RightPane.Click -= folderRecycleBin_RightPane_Click;
                 }
 
                 _folderRecycleBin_RightPane = value;
-                folderRecycleBin_RightPaneLocal = _folderRecycleBin_RightPane;
-                if (folderRecycleBin_RightPaneLocal is object)
+                if (_folderRecycleBin_RightPane != null)
                 {
-                    folderRecycleBin_RightPaneLocal.Click += value1;
+                    _folderRecycleBin_RightPane.Click += folderRecycleBin_RightPane_Click;
                 }
             }
         }
@@ -3087,18 +2857,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderNetwork_RightPane_Click;
-                ToolStripMenuItem folderNetwork_RightPaneLocal = _folderNetwork_RightPane;
-                if (folderNetwork_RightPaneLocal is object)
+                if (_folderNetwork_RightPane != null)
                 {
-                    folderNetwork_RightPaneLocal.Click -= value1;
+                    _folderNetwork_RightPane.Click -= folderNetwork_RightPane_Click;
                 }
 
                 _folderNetwork_RightPane = value;
-                folderNetwork_RightPaneLocal = _folderNetwork_RightPane;
-                if (folderNetwork_RightPaneLocal is object)
+                if (_folderNetwork_RightPane != null)
                 {
-                    folderNetwork_RightPaneLocal.Click += value1;
+                    _folderNetwork_RightPane.Click += folderNetwork_RightPane_Click;
                 }
             }
         }
@@ -3116,18 +2883,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderAppData_RightPane_Click;
-                ToolStripMenuItem folderAppData_RightPaneLocal = _folderAppData_RightPane;
-                if (folderAppData_RightPaneLocal is object)
+                if (_folderAppData_RightPane != null)
                 {
-                    folderAppData_RightPaneLocal.Click -= value1;
+                    _folderAppData_RightPane.Click -= folderAppData_RightPane_Click;
                 }
 
                 _folderAppData_RightPane = value;
-                folderAppData_RightPaneLocal = _folderAppData_RightPane;
-                if (folderAppData_RightPaneLocal is object)
+                if (_folderAppData_RightPane != null)
                 {
-                    folderAppData_RightPaneLocal.Click += value1;
+                    _folderAppData_RightPane.Click += folderAppData_RightPane_Click;
                 }
             }
         }
@@ -3145,18 +2909,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderLocalAppData_RightPane_Click;
-                ToolStripMenuItem folderLocalAppData_RightPaneLocal = _folderLocalAppData_RightPane;
-                if (folderLocalAppData_RightPaneLocal is object)
+                if (_folderLocalAppData_RightPane != null)
                 {
-                    folderLocalAppData_RightPaneLocal.Click -= value1;
+                    _folderLocalAppData_RightPane.Click -= folderLocalAppData_RightPane_Click;
                 }
 
                 _folderLocalAppData_RightPane = value;
-                folderLocalAppData_RightPaneLocal = _folderLocalAppData_RightPane;
-                if (folderLocalAppData_RightPaneLocal is object)
+                if (_folderLocalAppData_RightPane != null)
                 {
-                    folderLocalAppData_RightPaneLocal.Click += value1;
+                    _folderLocalAppData_RightPane.Click += folderLocalAppData_RightPane_Click;
                 }
             }
         }
@@ -3174,18 +2935,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderProgramData_RightPane_Click;
-                ToolStripMenuItem folderProgramData_RightPaneLocal = _folderProgramData_RightPane;
-                if (folderProgramData_RightPaneLocal is object)
+                if (_folderProgramData_RightPane != null)
                 {
-                    folderProgramData_RightPaneLocal.Click -= value1;
+                    _folderProgramData_RightPane.Click -= folderProgramData_RightPane_Click;
                 }
 
                 _folderProgramData_RightPane = value;
-                folderProgramData_RightPaneLocal = _folderProgramData_RightPane;
-                if (folderProgramData_RightPaneLocal is object)
+                if (_folderProgramData_RightPane != null)
                 {
-                    folderProgramData_RightPaneLocal.Click += value1;
+                    _folderProgramData_RightPane.Click += folderProgramData_RightPane_Click;
                 }
             }
         }
@@ -3203,18 +2961,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderHistory_RightPane_Click;
-                ToolStripMenuItem folderHistory_RightPaneLocal = _folderHistory_RightPane;
-                if (folderHistory_RightPaneLocal is object)
+                if (_folderHistory_RightPane != null)
                 {
-                    folderHistory_RightPaneLocal.Click -= value1;
+                    _folderHistory_RightPane.Click -= folderHistory_RightPane_Click;
                 }
 
                 _folderHistory_RightPane = value;
-                folderHistory_RightPaneLocal = _folderHistory_RightPane;
-                if (folderHistory_RightPaneLocal is object)
+                if (_folderHistory_RightPane != null)
                 {
-                    folderHistory_RightPaneLocal.Click += value1;
+                    _folderHistory_RightPane.Click += folderHistory_RightPane_Click;
                 }
             }
         }
@@ -3232,18 +2987,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderTemporaryInternetFiles_RightPane_Click;
-                ToolStripMenuItem folderTemporaryInternetFiles_RightPaneLocal = _folderTemporaryInternetFiles_RightPane;
-                if (folderTemporaryInternetFiles_RightPaneLocal is object)
+                if (_folderTemporaryInternetFiles_RightPane != null)
                 {
-                    folderTemporaryInternetFiles_RightPaneLocal.Click -= value1;
+                    _folderTemporaryInternetFiles_RightPane.Click -= folderTemporaryInternetFiles_RightPane_Click;
                 }
 
                 _folderTemporaryInternetFiles_RightPane = value;
-                folderTemporaryInternetFiles_RightPaneLocal = _folderTemporaryInternetFiles_RightPane;
-                if (folderTemporaryInternetFiles_RightPaneLocal is object)
+                if (_folderTemporaryInternetFiles_RightPane != null)
                 {
-                    folderTemporaryInternetFiles_RightPaneLocal.Click += value1;
+                    _folderTemporaryInternetFiles_RightPane.Click += folderTemporaryInternetFiles_RightPane_Click;
                 }
             }
         }
@@ -3261,18 +3013,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderCookies_RightPane_Click;
-                ToolStripMenuItem folderCookies_RightPaneLocal = _folderCookies_RightPane;
-                if (folderCookies_RightPaneLocal is object)
+                if (_folderCookies_RightPane != null)
                 {
-                    folderCookies_RightPaneLocal.Click -= value1;
+                    _folderCookies_RightPane.Click -= folderCookies_RightPane_Click;
                 }
 
                 _folderCookies_RightPane = value;
-                folderCookies_RightPaneLocal = _folderCookies_RightPane;
-                if (folderCookies_RightPaneLocal is object)
+                if (_folderCookies_RightPane != null)
                 {
-                    folderCookies_RightPaneLocal.Click += value1;
+                    _folderCookies_RightPane.Click += folderCookies_RightPane_Click;
                 }
             }
         }
@@ -3290,18 +3039,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderWindows_RightPane_Click;
-                ToolStripMenuItem folderWindows_RightPaneLocal = _folderWindows_RightPane;
-                if (folderWindows_RightPaneLocal is object)
+                if (_folderWindows_RightPane != null)
                 {
-                    folderWindows_RightPaneLocal.Click -= value1;
+                    _folderWindows_RightPane.Click -= folderWindows_RightPane_Click;
                 }
 
                 _folderWindows_RightPane = value;
-                folderWindows_RightPaneLocal = _folderWindows_RightPane;
-                if (folderWindows_RightPaneLocal is object)
+                if (_folderWindows_RightPane != null)
                 {
-                    folderWindows_RightPaneLocal.Click += value1;
+                    _folderWindows_RightPane.Click += folderWindows_RightPane_Click;
                 }
             }
         }
@@ -3319,18 +3065,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderSystem_RightPane_Click;
-                ToolStripMenuItem folderSystem_RightPaneLocal = _folderSystem_RightPane;
-                if (folderSystem_RightPaneLocal is object)
+                if (_folderSystem_RightPane != null)
                 {
-                    folderSystem_RightPaneLocal.Click -= value1;
+                    _folderSystem_RightPane.Click -= folderSystem_RightPane_Click;
                 }
 
                 _folderSystem_RightPane = value;
-                folderSystem_RightPaneLocal = _folderSystem_RightPane;
-                if (folderSystem_RightPaneLocal is object)
+                if (_folderSystem_RightPane != null)
                 {
-                    folderSystem_RightPaneLocal.Click += value1;
+                    _folderSystem_RightPane.Click += folderSystem_RightPane_Click;
                 }
             }
         }
@@ -3348,18 +3091,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderSysWOW64_RightPane_Click;
-                ToolStripMenuItem folderSysWOW64_RightPaneLocal = _folderSysWOW64_RightPane;
-                if (folderSysWOW64_RightPaneLocal is object)
+                if (_folderSysWOW64_RightPane != null)
                 {
-                    folderSysWOW64_RightPaneLocal.Click -= value1;
+                    _folderSysWOW64_RightPane.Click -= folderSysWOW64_RightPane_Click;
                 }
 
                 _folderSysWOW64_RightPane = value;
-                folderSysWOW64_RightPaneLocal = _folderSysWOW64_RightPane;
-                if (folderSysWOW64_RightPaneLocal is object)
+                if (_folderSysWOW64_RightPane != null)
                 {
-                    folderSysWOW64_RightPaneLocal.Click += value1;
+                    _folderSysWOW64_RightPane.Click += folderSysWOW64_RightPane_Click;
                 }
             }
         }
@@ -3377,18 +3117,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderProgramFiles_RightPane_Click;
-                ToolStripMenuItem folderProgramFiles_RightPaneLocal = _folderProgramFiles_RightPane;
-                if (folderProgramFiles_RightPaneLocal is object)
+                if (_folderProgramFiles_RightPane != null)
                 {
-                    folderProgramFiles_RightPaneLocal.Click -= value1;
+                    _folderProgramFiles_RightPane.Click -= folderProgramFiles_RightPane_Click;
                 }
 
                 _folderProgramFiles_RightPane = value;
-                folderProgramFiles_RightPaneLocal = _folderProgramFiles_RightPane;
-                if (folderProgramFiles_RightPaneLocal is object)
+                if (_folderProgramFiles_RightPane != null)
                 {
-                    folderProgramFiles_RightPaneLocal.Click += value1;
+                    _folderProgramFiles_RightPane.Click += folderProgramFiles_RightPane_Click;
                 }
             }
         }
@@ -3406,18 +3143,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderProgramFilesx86_RightPane_Click;
-                ToolStripMenuItem folderProgramFilesx86_RightPaneLocal = _folderProgramFilesx86_RightPane;
-                if (folderProgramFilesx86_RightPaneLocal is object)
+                if (_folderProgramFilesx86_RightPane != null)
                 {
-                    folderProgramFilesx86_RightPaneLocal.Click -= value1;
+                    _folderProgramFilesx86_RightPane.Click -= folderProgramFilesx86_RightPane_Click;
                 }
 
                 _folderProgramFilesx86_RightPane = value;
-                folderProgramFilesx86_RightPaneLocal = _folderProgramFilesx86_RightPane;
-                if (folderProgramFilesx86_RightPaneLocal is object)
+                if (_folderProgramFilesx86_RightPane != null)
                 {
-                    folderProgramFilesx86_RightPaneLocal.Click += value1;
+                    _folderProgramFilesx86_RightPane.Click += folderProgramFilesx86_RightPane_Click;
                 }
             }
         }
@@ -3435,18 +3169,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderUserProfiles_RightPane_Click;
-                ToolStripMenuItem folderUserProfiles_RightPaneLocal = _folderUserProfiles_RightPane;
-                if (folderUserProfiles_RightPaneLocal is object)
+                if (_folderUserProfiles_RightPane != null)
                 {
-                    folderUserProfiles_RightPaneLocal.Click -= value1;
+                    _folderUserProfiles_RightPane.Click -= folderUserProfiles_RightPane_Click;
                 }
 
                 _folderUserProfiles_RightPane = value;
-                folderUserProfiles_RightPaneLocal = _folderUserProfiles_RightPane;
-                if (folderUserProfiles_RightPaneLocal is object)
+                if (_folderUserProfiles_RightPane != null)
                 {
-                    folderUserProfiles_RightPaneLocal.Click += value1;
+                    _folderUserProfiles_RightPane.Click += folderUserProfiles_RightPane_Click;
                 }
             }
         }
@@ -3478,21 +3209,17 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.checkboxShow_RightPane_Click;
-                EventHandler value2 = this.checkboxShowHide_RightPane_CheckedChanged;
-                ToolStripMenuItem checkboxShowHide_RightPaneLocal = _checkboxShowHide_RightPane;
-                if (checkboxShowHide_RightPaneLocal is object)
+                if (_checkboxShowHide_RightPane != null)
                 {
-                    checkboxShowHide_RightPaneLocal.Click -= value1;
-                    checkboxShowHide_RightPaneLocal.CheckedChanged -= value2;
+                    _checkboxShowHide_RightPane.Click -= checkboxShow_RightPane_Click;
+                    _checkboxShowHide_RightPane.CheckedChanged -= checkboxShowHide_RightPane_CheckedChanged;
                 }
 
                 _checkboxShowHide_RightPane = value;
-                checkboxShowHide_RightPaneLocal = _checkboxShowHide_RightPane;
-                if (checkboxShowHide_RightPaneLocal is object)
+                if (_checkboxShowHide_RightPane != null)
                 {
-                    checkboxShowHide_RightPaneLocal.Click += value1;
-                    checkboxShowHide_RightPaneLocal.CheckedChanged += value2;
+                    _checkboxShowHide_RightPane.Click += checkboxShow_RightPane_Click;
+                    _checkboxShowHide_RightPane.CheckedChanged += checkboxShowHide_RightPane_CheckedChanged;
                 }
             }
         }
@@ -3510,18 +3237,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.checkboxShowSelected_RightPane_Click;
-                ToolStripMenuItem checkboxShowSelected_RightPaneLocal = _checkboxShowSelected_RightPane;
-                if (checkboxShowSelected_RightPaneLocal is object)
+                if (_checkboxShowSelected_RightPane != null)
                 {
-                    checkboxShowSelected_RightPaneLocal.Click -= value1;
+                    _checkboxShowSelected_RightPane.Click -= checkboxShowSelected_RightPane_Click;
                 }
 
                 _checkboxShowSelected_RightPane = value;
-                checkboxShowSelected_RightPaneLocal = _checkboxShowSelected_RightPane;
-                if (checkboxShowSelected_RightPaneLocal is object)
+                if (_checkboxShowSelected_RightPane != null)
                 {
-                    checkboxShowSelected_RightPaneLocal.Click += value1;
+                    _checkboxShowSelected_RightPane.Click += checkboxShowSelected_RightPane_Click;
                 }
             }
         }
@@ -3539,18 +3263,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderWindows_Click;
-                ToolStripMenuItem folderWindowsLocal = _folderWindows;
-                if (folderWindowsLocal is object)
+                if (_folderWindows != null)
                 {
-                    folderWindowsLocal.Click -= value1;
+                    _folderWindows.Click -= folderWindows_Click;
                 }
 
                 _folderWindows = value;
-                folderWindowsLocal = _folderWindows;
-                if (folderWindowsLocal is object)
+                if (_folderWindows != null)
                 {
-                    folderWindowsLocal.Click += value1;
+                    _folderWindows.Click += folderWindows_Click;
                 }
             }
         }
@@ -3568,18 +3289,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderSystem_Click;
-                ToolStripMenuItem folderSystemLocal = _folderSystem;
-                if (folderSystemLocal is object)
+                if (_folderSystem != null)
                 {
-                    folderSystemLocal.Click -= value1;
+                    _folderSystem.Click -= folderSystem_Click;
                 }
 
                 _folderSystem = value;
-                folderSystemLocal = _folderSystem;
-                if (folderSystemLocal is object)
+                if (_folderSystem != null)
                 {
-                    folderSystemLocal.Click += value1;
+                    _folderSystem.Click += folderSystem_Click;
                 }
             }
         }
@@ -3597,18 +3315,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderSysWOW64_Click;
-                ToolStripMenuItem folderSysWOW64Local = _folderSysWOW64;
-                if (folderSysWOW64Local is object)
+                if (_folderSysWOW64 != null)
                 {
-                    folderSysWOW64Local.Click -= value1;
+                    _folderSysWOW64.Click -= folderSysWOW64_Click;
                 }
 
                 _folderSysWOW64 = value;
-                folderSysWOW64Local = _folderSysWOW64;
-                if (folderSysWOW64Local is object)
+                if (_folderSysWOW64 != null)
                 {
-                    folderSysWOW64Local.Click += value1;
+                    _folderSysWOW64.Click += folderSysWOW64_Click;
                 }
             }
         }
@@ -3626,18 +3341,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderProgramFiles_Click;
-                ToolStripMenuItem folderProgramFilesLocal = _folderProgramFiles;
-                if (folderProgramFilesLocal is object)
+                if (_folderProgramFiles != null)
                 {
-                    folderProgramFilesLocal.Click -= value1;
+                    _folderProgramFiles.Click -= folderProgramFiles_Click;
                 }
 
                 _folderProgramFiles = value;
-                folderProgramFilesLocal = _folderProgramFiles;
-                if (folderProgramFilesLocal is object)
+                if (_folderProgramFiles != null)
                 {
-                    folderProgramFilesLocal.Click += value1;
+                    _folderProgramFiles.Click += folderProgramFiles_Click;
                 }
             }
         }
@@ -3655,18 +3367,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderProgramFilesx86_Click;
-                ToolStripMenuItem folderProgramFilesx86Local = _folderProgramFilesx86;
-                if (folderProgramFilesx86Local is object)
+                if (_folderProgramFilesx86 != null)
                 {
-                    folderProgramFilesx86Local.Click -= value1;
+                    _folderProgramFilesx86.Click -= folderProgramFilesx86_Click;
                 }
 
                 _folderProgramFilesx86 = value;
-                folderProgramFilesx86Local = _folderProgramFilesx86;
-                if (folderProgramFilesx86Local is object)
+                if (_folderProgramFilesx86 != null)
                 {
-                    folderProgramFilesx86Local.Click += value1;
+                    _folderProgramFilesx86.Click += folderProgramFilesx86_Click;
                 }
             }
         }
@@ -3684,18 +3393,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderUserProfiles_Click;
-                ToolStripMenuItem folderUserProfilesLocal = _folderUserProfiles;
-                if (folderUserProfilesLocal is object)
+                if (_folderUserProfiles != null)
                 {
-                    folderUserProfilesLocal.Click -= value1;
+                    _folderUserProfiles.Click -= folderUserProfiles_Click;
                 }
 
                 _folderUserProfiles = value;
-                folderUserProfilesLocal = _folderUserProfiles;
-                if (folderUserProfilesLocal is object)
+                if (_folderUserProfiles != null)
                 {
-                    folderUserProfilesLocal.Click += value1;
+                    _folderUserProfiles.Click += folderUserProfiles_Click;
                 }
             }
         }
@@ -3727,21 +3433,17 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.checkboxShow_Click;
-                EventHandler value2 = this.checkboxShowHide_CheckedChanged;
-                ToolStripMenuItem checkboxShowHideLocal = _checkboxShowHide;
-                if (checkboxShowHideLocal is object)
+                if (_checkboxShowHide != null)
                 {
-                    checkboxShowHideLocal.Click -= value1;
-                    checkboxShowHideLocal.CheckedChanged -= value2;
+                    _checkboxShowHide.Click -= checkboxShow_Click;
+                    _checkboxShowHide.CheckedChanged -= checkboxShowHide_CheckedChanged;
                 }
 
                 _checkboxShowHide = value;
-                checkboxShowHideLocal = _checkboxShowHide;
-                if (checkboxShowHideLocal is object)
+                if (_checkboxShowHide != null)
                 {
-                    checkboxShowHideLocal.Click += value1;
-                    checkboxShowHideLocal.CheckedChanged += value2;
+                    _checkboxShowHide.Click += checkboxShow_Click;
+                    _checkboxShowHide.CheckedChanged += checkboxShowHide_CheckedChanged;
                 }
             }
         }
@@ -3759,18 +3461,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.checkboxShowSelected_Click;
-                ToolStripMenuItem checkboxShowSelectedLocal = _checkboxShowSelected;
-                if (checkboxShowSelectedLocal is object)
+                if (_checkboxShowSelected != null)
                 {
-                    checkboxShowSelectedLocal.Click -= value1;
+                    _checkboxShowSelected.Click -= checkboxShowSelected_Click;
                 }
 
                 _checkboxShowSelected = value;
-                checkboxShowSelectedLocal = _checkboxShowSelected;
-                if (checkboxShowSelectedLocal is object)
+                if (_checkboxShowSelected != null)
                 {
-                    checkboxShowSelectedLocal.Click += value1;
+                    _checkboxShowSelected.Click += checkboxShowSelected_Click;
                 }
             }
         }
@@ -3788,18 +3487,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.checkboxCopySelected_Click;
-                ToolStripMenuItem checkboxCopySelectedLocal = _checkboxCopySelected;
-                if (checkboxCopySelectedLocal is object)
+                if (_checkboxCopySelected != null)
                 {
-                    checkboxCopySelectedLocal.Click -= value1;
+                    _checkboxCopySelected.Click -= checkboxCopySelected_Click;
                 }
 
                 _checkboxCopySelected = value;
-                checkboxCopySelectedLocal = _checkboxCopySelected;
-                if (checkboxCopySelectedLocal is object)
+                if (_checkboxCopySelected != null)
                 {
-                    checkboxCopySelectedLocal.Click += value1;
+                    _checkboxCopySelected.Click += checkboxCopySelected_Click;
                 }
             }
         }
@@ -3817,18 +3513,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.checkboxClearSelected_Click;
-                ToolStripMenuItem checkboxClearSelectedLocal = _checkboxClearSelected;
-                if (checkboxClearSelectedLocal is object)
+                if (_checkboxClearSelected != null)
                 {
-                    checkboxClearSelectedLocal.Click -= value1;
+                    _checkboxClearSelected.Click -= checkboxClearSelected_Click;
                 }
 
                 _checkboxClearSelected = value;
-                checkboxClearSelectedLocal = _checkboxClearSelected;
-                if (checkboxClearSelectedLocal is object)
+                if (_checkboxClearSelected != null)
                 {
-                    checkboxClearSelectedLocal.Click += value1;
+                    _checkboxClearSelected.Click += checkboxClearSelected_Click;
                 }
             }
         }
@@ -3846,18 +3539,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.toolStripButtonShowPreview_Click;
-                ToolStripButton toolStripButtonShowPreviewLocal = _toolStripButtonShowPreview;
-                if (toolStripButtonShowPreviewLocal is object)
+                if (_toolStripButtonShowPreview != null)
                 {
-                    toolStripButtonShowPreviewLocal.Click -= value1;
+                    _toolStripButtonShowPreview.Click -= toolStripButtonShowPreview_Click;
                 }
 
                 _toolStripButtonShowPreview = value;
-                toolStripButtonShowPreviewLocal = _toolStripButtonShowPreview;
-                if (toolStripButtonShowPreviewLocal is object)
+                if (_toolStripButtonShowPreview != null)
                 {
-                    toolStripButtonShowPreviewLocal.Click += value1;
+                    _toolStripButtonShowPreview.Click += toolStripButtonShowPreview_Click;
                 }
             }
         }
@@ -3903,18 +3593,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.toolStripButtonUp_LeftPane_Click;
-                ToolStripButton toolStripButtonUp_LeftPaneLocal = _toolStripButtonUp_LeftPane;
-                if (toolStripButtonUp_LeftPaneLocal is object)
+                if (_toolStripButtonUp_LeftPane != null)
                 {
-                    toolStripButtonUp_LeftPaneLocal.Click -= value1;
+                    _toolStripButtonUp_LeftPane.Click -= toolStripButtonUp_LeftPane_Click;
                 }
 
                 _toolStripButtonUp_LeftPane = value;
-                toolStripButtonUp_LeftPaneLocal = _toolStripButtonUp_LeftPane;
-                if (toolStripButtonUp_LeftPaneLocal is object)
+                if (_toolStripButtonUp_LeftPane != null)
                 {
-                    toolStripButtonUp_LeftPaneLocal.Click += value1;
+                    _toolStripButtonUp_LeftPane.Click += toolStripButtonUp_LeftPane_Click;
                 }
             }
         }
@@ -3960,18 +3647,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewDetails_LeftPane_Click;
-                ToolStripMenuItem viewDetails_LeftPaneLocal = _viewDetails_LeftPane;
-                if (viewDetails_LeftPaneLocal is object)
+                if (_viewDetails_LeftPane != null)
                 {
-                    viewDetails_LeftPaneLocal.Click -= value1;
+                    _viewDetails_LeftPane.Click -= viewDetails_LeftPane_Click;
                 }
 
                 _viewDetails_LeftPane = value;
-                viewDetails_LeftPaneLocal = _viewDetails_LeftPane;
-                if (viewDetails_LeftPaneLocal is object)
+                if (_viewDetails_LeftPane != null)
                 {
-                    viewDetails_LeftPaneLocal.Click += value1;
+                    _viewDetails_LeftPane.Click += viewDetails_LeftPane_Click;
                 }
             }
         }
@@ -3989,18 +3673,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewList_LeftPane_Click;
-                ToolStripMenuItem viewList_LeftPaneLocal = _viewList_LeftPane;
-                if (viewList_LeftPaneLocal is object)
+                if (_viewList_LeftPane != null)
                 {
-                    viewList_LeftPaneLocal.Click -= value1;
+                    _viewList_LeftPane.Click -= viewList_LeftPane_Click;
                 }
 
                 _viewList_LeftPane = value;
-                viewList_LeftPaneLocal = _viewList_LeftPane;
-                if (viewList_LeftPaneLocal is object)
+                if (_viewList_LeftPane != null)
                 {
-                    viewList_LeftPaneLocal.Click += value1;
+                    _viewList_LeftPane.Click += viewList_LeftPane_Click;
                 }
             }
         }
@@ -4018,18 +3699,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewTile_LeftPane_Click;
-                ToolStripMenuItem viewTile_LeftPaneLocal = _viewTile_LeftPane;
-                if (viewTile_LeftPaneLocal is object)
+                if (_viewTile_LeftPane != null)
                 {
-                    viewTile_LeftPaneLocal.Click -= value1;
+                    _viewTile_LeftPane.Click -= viewTile_LeftPane_Click;
                 }
 
                 _viewTile_LeftPane = value;
-                viewTile_LeftPaneLocal = _viewTile_LeftPane;
-                if (viewTile_LeftPaneLocal is object)
+                if (_viewTile_LeftPane != null)
                 {
-                    viewTile_LeftPaneLocal.Click += value1;
+                    _viewTile_LeftPane.Click += viewTile_LeftPane_Click;
                 }
             }
         }
@@ -4047,18 +3725,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewThumbnails_LeftPane_Click;
-                ToolStripMenuItem viewThumbnails_LeftPaneLocal = _viewThumbnails_LeftPane;
-                if (viewThumbnails_LeftPaneLocal is object)
+                if (_viewThumbnails_LeftPane != null)
                 {
-                    viewThumbnails_LeftPaneLocal.Click -= value1;
+                    _viewThumbnails_LeftPane.Click -= viewThumbnails_LeftPane_Click;
                 }
 
                 _viewThumbnails_LeftPane = value;
-                viewThumbnails_LeftPaneLocal = _viewThumbnails_LeftPane;
-                if (viewThumbnails_LeftPaneLocal is object)
+                if (_viewThumbnails_LeftPane != null)
                 {
-                    viewThumbnails_LeftPaneLocal.Click += value1;
+                    _viewThumbnails_LeftPane.Click += viewThumbnails_LeftPane_Click;
                 }
             }
         }
@@ -4076,18 +3751,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewLargeIcons_LeftPane_Click;
-                ToolStripMenuItem viewLargeIcons_LeftPaneLocal = _viewLargeIcons_LeftPane;
-                if (viewLargeIcons_LeftPaneLocal is object)
+                if (_viewLargeIcons_LeftPane != null)
                 {
-                    viewLargeIcons_LeftPaneLocal.Click -= value1;
+                    _viewLargeIcons_LeftPane.Click -= viewLargeIcons_LeftPane_Click;
                 }
 
                 _viewLargeIcons_LeftPane = value;
-                viewLargeIcons_LeftPaneLocal = _viewLargeIcons_LeftPane;
-                if (viewLargeIcons_LeftPaneLocal is object)
+                if (_viewLargeIcons_LeftPane != null)
                 {
-                    viewLargeIcons_LeftPaneLocal.Click += value1;
+                    _viewLargeIcons_LeftPane.Click += viewLargeIcons_LeftPane_Click;
                 }
             }
         }
@@ -4105,18 +3777,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewLargerIcons_LeftPane_Click;
-                ToolStripMenuItem viewLargerIcons_LeftPaneLocal = _viewLargerIcons_LeftPane;
-                if (viewLargerIcons_LeftPaneLocal is object)
+                if (_viewLargerIcons_LeftPane != null)
                 {
-                    viewLargerIcons_LeftPaneLocal.Click -= value1;
+                    _viewLargerIcons_LeftPane.Click -= viewLargerIcons_LeftPane_Click;
                 }
 
                 _viewLargerIcons_LeftPane = value;
-                viewLargerIcons_LeftPaneLocal = _viewLargerIcons_LeftPane;
-                if (viewLargerIcons_LeftPaneLocal is object)
+                if (_viewLargerIcons_LeftPane != null)
                 {
-                    viewLargerIcons_LeftPaneLocal.Click += value1;
+                    _viewLargerIcons_LeftPane.Click += viewLargerIcons_LeftPane_Click;
                 }
             }
         }
@@ -4134,18 +3803,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewExtraLarge_LeftPane_Click;
-                ToolStripMenuItem viewExtraLarge_LeftPaneLocal = _viewExtraLarge_LeftPane;
-                if (viewExtraLarge_LeftPaneLocal is object)
+                if (_viewExtraLarge_LeftPane != null)
                 {
-                    viewExtraLarge_LeftPaneLocal.Click -= value1;
+                    _viewExtraLarge_LeftPane.Click -= viewExtraLarge_LeftPane_Click;
                 }
 
                 _viewExtraLarge_LeftPane = value;
-                viewExtraLarge_LeftPaneLocal = _viewExtraLarge_LeftPane;
-                if (viewExtraLarge_LeftPaneLocal is object)
+                if (_viewExtraLarge_LeftPane != null)
                 {
-                    viewExtraLarge_LeftPaneLocal.Click += value1;
+                    _viewExtraLarge_LeftPane.Click += viewExtraLarge_LeftPane_Click;
                 }
             }
         }
@@ -4177,18 +3843,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewShowHiddenFiles_LeftPane_Click;
-                ToolStripMenuItem viewShowHiddenFiles_LeftPaneLocal = _viewShowHiddenFiles_LeftPane;
-                if (viewShowHiddenFiles_LeftPaneLocal is object)
+                if (_viewShowHiddenFiles_LeftPane != null)
                 {
-                    viewShowHiddenFiles_LeftPaneLocal.Click -= value1;
+                    _viewShowHiddenFiles_LeftPane.Click -= viewShowHiddenFiles_LeftPane_Click;
                 }
 
                 _viewShowHiddenFiles_LeftPane = value;
-                viewShowHiddenFiles_LeftPaneLocal = _viewShowHiddenFiles_LeftPane;
-                if (viewShowHiddenFiles_LeftPaneLocal is object)
+                if (_viewShowHiddenFiles_LeftPane != null)
                 {
-                    viewShowHiddenFiles_LeftPaneLocal.Click += value1;
+                    _viewShowHiddenFiles_LeftPane.Click += viewShowHiddenFiles_LeftPane_Click;
                 }
             }
         }
@@ -4220,21 +3883,17 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewShowMultipleRoots_LeftPane_Click;
-                EventHandler value2 = this.viewShowMultipleRoots_LeftPane_CheckedChanged;
-                ToolStripMenuItem viewShowMultipleRoots_LeftPaneLocal = _viewShowMultipleRoots_LeftPane;
-                if (viewShowMultipleRoots_LeftPaneLocal is object)
+                if (_viewShowMultipleRoots_LeftPane != null)
                 {
-                    viewShowMultipleRoots_LeftPaneLocal.Click -= value1;
-                    viewShowMultipleRoots_LeftPaneLocal.CheckedChanged -= value2;
+                    _viewShowMultipleRoots_LeftPane.Click -= viewShowMultipleRoots_LeftPane_Click;
+                    _viewShowMultipleRoots_LeftPane.CheckedChanged -= viewShowMultipleRoots_LeftPane_CheckedChanged;
                 }
 
                 _viewShowMultipleRoots_LeftPane = value;
-                viewShowMultipleRoots_LeftPaneLocal = _viewShowMultipleRoots_LeftPane;
-                if (viewShowMultipleRoots_LeftPaneLocal is object)
+                if (_viewShowMultipleRoots_LeftPane != null)
                 {
-                    viewShowMultipleRoots_LeftPaneLocal.Click += value1;
-                    viewShowMultipleRoots_LeftPaneLocal.CheckedChanged += value2;
+                    _viewShowMultipleRoots_LeftPane.Click += viewShowMultipleRoots_LeftPane_Click;
+                    _viewShowMultipleRoots_LeftPane.CheckedChanged += viewShowMultipleRoots_LeftPane_CheckedChanged;
                 }
             }
         }
@@ -4266,21 +3925,17 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.viewShowParentFolderIcon_LeftPane_Click;
-                EventHandler value2 = this.viewShowParentFolderIcon_LeftPane_CheckedChanged;
-                ToolStripMenuItem viewShowParentFolderIcon_LeftPaneLocal = _viewShowParentFolderIcon_LeftPane;
-                if (viewShowParentFolderIcon_LeftPaneLocal is object)
+                if (_viewShowParentFolderIcon_LeftPane != null)
                 {
-                    viewShowParentFolderIcon_LeftPaneLocal.Click -= value1;
-                    viewShowParentFolderIcon_LeftPaneLocal.CheckedChanged -= value2;
+                    _viewShowParentFolderIcon_LeftPane.Click -= viewShowParentFolderIcon_LeftPane_Click;
+                    _viewShowParentFolderIcon_LeftPane.CheckedChanged -= viewShowParentFolderIcon_LeftPane_CheckedChanged;
                 }
 
                 _viewShowParentFolderIcon_LeftPane = value;
-                viewShowParentFolderIcon_LeftPaneLocal = _viewShowParentFolderIcon_LeftPane;
-                if (viewShowParentFolderIcon_LeftPaneLocal is object)
+                if (_viewShowParentFolderIcon_LeftPane != null)
                 {
-                    viewShowParentFolderIcon_LeftPaneLocal.Click += value1;
-                    viewShowParentFolderIcon_LeftPaneLocal.CheckedChanged += value2;
+                    _viewShowParentFolderIcon_LeftPane.Click += viewShowParentFolderIcon_LeftPane_Click;
+                    _viewShowParentFolderIcon_LeftPane.CheckedChanged += viewShowParentFolderIcon_LeftPane_CheckedChanged;
                 }
             }
         }
@@ -4312,18 +3967,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderDesktop_LeftPane_Click;
-                ToolStripMenuItem folderDesktop_LeftPaneLocal = _folderDesktop_LeftPane;
-                if (folderDesktop_LeftPaneLocal is object)
+                if (_folderDesktop_LeftPane != null)
                 {
-                    folderDesktop_LeftPaneLocal.Click -= value1;
+                    _folderDesktop_LeftPane.Click -= folderDesktop_LeftPane_Click;
                 }
 
                 _folderDesktop_LeftPane = value;
-                folderDesktop_LeftPaneLocal = _folderDesktop_LeftPane;
-                if (folderDesktop_LeftPaneLocal is object)
+                if (_folderDesktop_LeftPane != null)
                 {
-                    folderDesktop_LeftPaneLocal.Click += value1;
+                    _folderDesktop_LeftPane.Click += folderDesktop_LeftPane_Click;
                 }
             }
         }
@@ -4341,18 +3993,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderDocuments_LeftPane_Click;
-                ToolStripMenuItem folderDocuments_LeftPaneLocal = _folderDocuments_LeftPane;
-                if (folderDocuments_LeftPaneLocal is object)
+                if (_folderDocuments_LeftPane != null)
                 {
-                    folderDocuments_LeftPaneLocal.Click -= value1;
+                    _folderDocuments_LeftPane.Click -= folderDocuments_LeftPane_Click;
                 }
 
                 _folderDocuments_LeftPane = value;
-                folderDocuments_LeftPaneLocal = _folderDocuments_LeftPane;
-                if (folderDocuments_LeftPaneLocal is object)
+                if (_folderDocuments_LeftPane != null)
                 {
-                    folderDocuments_LeftPaneLocal.Click += value1;
+                    _folderDocuments_LeftPane.Click += folderDocuments_LeftPane_Click;
                 }
             }
         }
@@ -4370,18 +4019,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderFavorites_LeftPane_Click;
-                ToolStripMenuItem folderFavorites_LeftPaneLocal = _folderFavorites_LeftPane;
-                if (folderFavorites_LeftPaneLocal is object)
+                if (_folderFavorites_LeftPane != null)
                 {
-                    folderFavorites_LeftPaneLocal.Click -= value1;
+                    _folderFavorites_LeftPane.Click -= folderFavorites_LeftPane_Click;
                 }
 
                 _folderFavorites_LeftPane = value;
-                folderFavorites_LeftPaneLocal = _folderFavorites_LeftPane;
-                if (folderFavorites_LeftPaneLocal is object)
+                if (_folderFavorites_LeftPane != null)
                 {
-                    folderFavorites_LeftPaneLocal.Click += value1;
+                    _folderFavorites_LeftPane.Click += folderFavorites_LeftPane_Click;
                 }
             }
         }
@@ -4399,18 +4045,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderMusic_LeftPane_Click;
-                ToolStripMenuItem folderMusic_LeftPaneLocal = _folderMusic_LeftPane;
-                if (folderMusic_LeftPaneLocal is object)
+                if (_folderMusic_LeftPane != null)
                 {
-                    folderMusic_LeftPaneLocal.Click -= value1;
+                    _folderMusic_LeftPane.Click -= folderMusic_LeftPane_Click;
                 }
 
                 _folderMusic_LeftPane = value;
-                folderMusic_LeftPaneLocal = _folderMusic_LeftPane;
-                if (folderMusic_LeftPaneLocal is object)
+                if (_folderMusic_LeftPane != null)
                 {
-                    folderMusic_LeftPaneLocal.Click += value1;
+                    _folderMusic_LeftPane.Click += folderMusic_LeftPane_Click;
                 }
             }
         }
@@ -4428,18 +4071,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderVideos_LeftPane_Click;
-                ToolStripMenuItem folderVideos_LeftPaneLocal = _folderVideos_LeftPane;
-                if (folderVideos_LeftPaneLocal is object)
+                if (_folderVideos_LeftPane != null)
                 {
-                    folderVideos_LeftPaneLocal.Click -= value1;
+                    _folderVideos_LeftPane.Click -= folderVideos_LeftPane_Click;
                 }
 
                 _folderVideos_LeftPane = value;
-                folderVideos_LeftPaneLocal = _folderVideos_LeftPane;
-                if (folderVideos_LeftPaneLocal is object)
+                if (_folderVideos_LeftPane != null)
                 {
-                    folderVideos_LeftPaneLocal.Click += value1;
+                    _folderVideos_LeftPane.Click += folderVideos_LeftPane_Click;
                 }
             }
         }
@@ -4457,18 +4097,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderPictures_LeftPane_Click;
-                ToolStripMenuItem folderPictures_LeftPaneLocal = _folderPictures_LeftPane;
-                if (folderPictures_LeftPaneLocal is object)
+                if (_folderPictures_LeftPane != null)
                 {
-                    folderPictures_LeftPaneLocal.Click -= value1;
+                    _folderPictures_LeftPane.Click -= folderPictures_LeftPane_Click;
                 }
 
                 _folderPictures_LeftPane = value;
-                folderPictures_LeftPaneLocal = _folderPictures_LeftPane;
-                if (folderPictures_LeftPaneLocal is object)
+                if (_folderPictures_LeftPane != null)
                 {
-                    folderPictures_LeftPaneLocal.Click += value1;
+                    _folderPictures_LeftPane.Click += folderPictures_LeftPane_Click;
                 }
             }
         }
@@ -4486,18 +4123,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderPrinters_LeftPane_Click;
-                ToolStripMenuItem folderPrinters_LeftPaneLocal = _folderPrinters_LeftPane;
-                if (folderPrinters_LeftPaneLocal is object)
+                if (_folderPrinters_LeftPane != null)
                 {
-                    folderPrinters_LeftPaneLocal.Click -= value1;
+                    _folderPrinters_LeftPane.Click -= folderPrinters_LeftPane_Click;
                 }
 
                 _folderPrinters_LeftPane = value;
-                folderPrinters_LeftPaneLocal = _folderPrinters_LeftPane;
-                if (folderPrinters_LeftPaneLocal is object)
+                if (_folderPrinters_LeftPane != null)
                 {
-                    folderPrinters_LeftPaneLocal.Click += value1;
+                    _folderPrinters_LeftPane.Click += folderPrinters_LeftPane_Click;
                 }
             }
         }
@@ -4515,18 +4149,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderStartMenu_LeftPane_Click;
-                ToolStripMenuItem folderStartMenu_LeftPaneLocal = _folderStartMenu_LeftPane;
-                if (folderStartMenu_LeftPaneLocal is object)
+                if (_folderStartMenu_LeftPane != null)
                 {
-                    folderStartMenu_LeftPaneLocal.Click -= value1;
+                    _folderStartMenu_LeftPane.Click -= folderStartMenu_LeftPane_Click;
                 }
 
                 _folderStartMenu_LeftPane = value;
-                folderStartMenu_LeftPaneLocal = _folderStartMenu_LeftPane;
-                if (folderStartMenu_LeftPaneLocal is object)
+                if (_folderStartMenu_LeftPane != null)
                 {
-                    folderStartMenu_LeftPaneLocal.Click += value1;
+                    _folderStartMenu_LeftPane.Click += folderStartMenu_LeftPane_Click;
                 }
             }
         }
@@ -4544,18 +4175,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderFonts_LeftPane_Click;
-                ToolStripMenuItem folderFonts_LeftPaneLocal = _folderFonts_LeftPane;
-                if (folderFonts_LeftPaneLocal is object)
+                if (_folderFonts_LeftPane != null)
                 {
-                    folderFonts_LeftPaneLocal.Click -= value1;
+                    _folderFonts_LeftPane.Click -= folderFonts_LeftPane_Click;
                 }
 
                 _folderFonts_LeftPane = value;
-                folderFonts_LeftPaneLocal = _folderFonts_LeftPane;
-                if (folderFonts_LeftPaneLocal is object)
+                if (_folderFonts_LeftPane != null)
                 {
-                    folderFonts_LeftPaneLocal.Click += value1;
+                    _folderFonts_LeftPane.Click += folderFonts_LeftPane_Click;
                 }
             }
         }
@@ -4573,18 +4201,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderConnections_LeftPane_Click;
-                ToolStripMenuItem folderConnections_LeftPaneLocal = _folderConnections_LeftPane;
-                if (folderConnections_LeftPaneLocal is object)
+                if (_folderConnections_LeftPane != null)
                 {
-                    folderConnections_LeftPaneLocal.Click -= value1;
+                    _folderConnections_LeftPane.Click -= folderConnections_LeftPane_Click;
                 }
 
                 _folderConnections_LeftPane = value;
-                folderConnections_LeftPaneLocal = _folderConnections_LeftPane;
-                if (folderConnections_LeftPaneLocal is object)
+                if (_folderConnections_LeftPane != null)
                 {
-                    folderConnections_LeftPaneLocal.Click += value1;
+                    _folderConnections_LeftPane.Click += folderConnections_LeftPane_Click;
                 }
             }
         }
@@ -4602,18 +4227,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderDrives_LeftPane_Click;
-                ToolStripMenuItem folderDrives_LeftPaneLocal = _folderDrives_LeftPane;
-                if (folderDrives_LeftPaneLocal is object)
+                if (_folderDrives_LeftPane != null)
                 {
-                    folderDrives_LeftPaneLocal.Click -= value1;
+                    _folderDrives_LeftPane.Click -= folderDrives_LeftPane_Click;
                 }
 
                 _folderDrives_LeftPane = value;
-                folderDrives_LeftPaneLocal = _folderDrives_LeftPane;
-                if (folderDrives_LeftPaneLocal is object)
+                if (_folderDrives_LeftPane != null)
                 {
-                    folderDrives_LeftPaneLocal.Click += value1;
+                    _folderDrives_LeftPane.Click += folderDrives_LeftPane_Click;
                 }
             }
         }
@@ -4631,18 +4253,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderOneDrive_LeftPane_Click;
-                ToolStripMenuItem folderOneDrive_LeftPaneLocal = _folderOneDrive_LeftPane;
-                if (folderOneDrive_LeftPaneLocal is object)
+                if (_folderOneDrive_LeftPane != null)
                 {
-                    folderOneDrive_LeftPaneLocal.Click -= value1;
+                    _folderOneDrive_LeftPane.Click -= folderOneDrive_LeftPane_Click;
                 }
 
                 _folderOneDrive_LeftPane = value;
-                folderOneDrive_LeftPaneLocal = _folderOneDrive_LeftPane;
-                if (folderOneDrive_LeftPaneLocal is object)
+                if (_folderOneDrive_LeftPane != null)
                 {
-                    folderOneDrive_LeftPaneLocal.Click += value1;
+                    _folderOneDrive_LeftPane.Click += folderOneDrive_LeftPane_Click;
                 }
             }
         }
@@ -4660,18 +4279,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderControlPanel_LeftPane_Click;
-                ToolStripMenuItem folderControlPanel_LeftPaneLocal = _folderControlPanel_LeftPane;
-                if (folderControlPanel_LeftPaneLocal is object)
+                if (_folderControlPanel_LeftPane != null)
                 {
-                    folderControlPanel_LeftPaneLocal.Click -= value1;
+                    _folderControlPanel_LeftPane.Click -= folderControlPanel_LeftPane_Click;
                 }
 
                 _folderControlPanel_LeftPane = value;
-                folderControlPanel_LeftPaneLocal = _folderControlPanel_LeftPane;
-                if (folderControlPanel_LeftPaneLocal is object)
+                if (_folderControlPanel_LeftPane != null)
                 {
-                    folderControlPanel_LeftPaneLocal.Click += value1;
+                    _folderControlPanel_LeftPane.Click += folderControlPanel_LeftPane_Click;
                 }
             }
         }
@@ -4689,18 +4305,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderRecycleBin_LeftPane_Click;
-                ToolStripMenuItem folderRecycleBin_LeftPaneLocal = _folderRecycleBin_LeftPane;
-                if (folderRecycleBin_LeftPaneLocal is object)
+                if (_folderRecycleBin_LeftPane != null)
                 {
-                    folderRecycleBin_LeftPaneLocal.Click -= value1;
+                    _folderRecycleBin_LeftPane.Click -= folderRecycleBin_LeftPane_Click;
                 }
 
                 _folderRecycleBin_LeftPane = value;
-                folderRecycleBin_LeftPaneLocal = _folderRecycleBin_LeftPane;
-                if (folderRecycleBin_LeftPaneLocal is object)
+                if (_folderRecycleBin_LeftPane != null)
                 {
-                    folderRecycleBin_LeftPaneLocal.Click += value1;
+                    _folderRecycleBin_LeftPane.Click += folderRecycleBin_LeftPane_Click;
                 }
             }
         }
@@ -4718,18 +4331,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderNetwork_LeftPane_Click;
-                ToolStripMenuItem folderNetwork_LeftPaneLocal = _folderNetwork_LeftPane;
-                if (folderNetwork_LeftPaneLocal is object)
+                if (_folderNetwork_LeftPane != null)
                 {
-                    folderNetwork_LeftPaneLocal.Click -= value1;
+                    _folderNetwork_LeftPane.Click -= folderNetwork_LeftPane_Click;
                 }
 
                 _folderNetwork_LeftPane = value;
-                folderNetwork_LeftPaneLocal = _folderNetwork_LeftPane;
-                if (folderNetwork_LeftPaneLocal is object)
+                if (_folderNetwork_LeftPane != null)
                 {
-                    folderNetwork_LeftPaneLocal.Click += value1;
+                    _folderNetwork_LeftPane.Click += folderNetwork_LeftPane_Click;
                 }
             }
         }
@@ -4747,18 +4357,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderAppData_LeftPane_Click;
-                ToolStripMenuItem folderAppData_LeftPaneLocal = _folderAppData_LeftPane;
-                if (folderAppData_LeftPaneLocal is object)
+                if (_folderAppData_LeftPane != null)
                 {
-                    folderAppData_LeftPaneLocal.Click -= value1;
+                    _folderAppData_LeftPane.Click -= folderAppData_LeftPane_Click;
                 }
 
                 _folderAppData_LeftPane = value;
-                folderAppData_LeftPaneLocal = _folderAppData_LeftPane;
-                if (folderAppData_LeftPaneLocal is object)
+                if (_folderAppData_LeftPane != null)
                 {
-                    folderAppData_LeftPaneLocal.Click += value1;
+                    _folderAppData_LeftPane.Click += folderAppData_LeftPane_Click;
                 }
             }
         }
@@ -4776,18 +4383,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderLocalAppData_LeftPane_Click;
-                ToolStripMenuItem folderLocalAppData_LeftPaneLocal = _folderLocalAppData_LeftPane;
-                if (folderLocalAppData_LeftPaneLocal is object)
+                if (_folderLocalAppData_LeftPane != null)
                 {
-                    folderLocalAppData_LeftPaneLocal.Click -= value1;
+                    _folderLocalAppData_LeftPane.Click -= folderLocalAppData_LeftPane_Click;
                 }
 
                 _folderLocalAppData_LeftPane = value;
-                folderLocalAppData_LeftPaneLocal = _folderLocalAppData_LeftPane;
-                if (folderLocalAppData_LeftPaneLocal is object)
+                if (_folderLocalAppData_LeftPane != null)
                 {
-                    folderLocalAppData_LeftPaneLocal.Click += value1;
+                    _folderLocalAppData_LeftPane.Click += folderLocalAppData_LeftPane_Click;
                 }
             }
         }
@@ -4805,18 +4409,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderProgramData_LeftPane_Click;
-                ToolStripMenuItem folderProgramData_LeftPaneLocal = _folderProgramData_LeftPane;
-                if (folderProgramData_LeftPaneLocal is object)
+                if (_folderProgramData_LeftPane != null)
                 {
-                    folderProgramData_LeftPaneLocal.Click -= value1;
+                    _folderProgramData_LeftPane.Click -= folderProgramData_LeftPane_Click;
                 }
 
                 _folderProgramData_LeftPane = value;
-                folderProgramData_LeftPaneLocal = _folderProgramData_LeftPane;
-                if (folderProgramData_LeftPaneLocal is object)
+                if (_folderProgramData_LeftPane != null)
                 {
-                    folderProgramData_LeftPaneLocal.Click += value1;
+                    _folderProgramData_LeftPane.Click += folderProgramData_LeftPane_Click;
                 }
             }
         }
@@ -4834,18 +4435,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderHistory_LeftPane_Click;
-                ToolStripMenuItem folderHistory_LeftPaneLocal = _folderHistory_LeftPane;
-                if (folderHistory_LeftPaneLocal is object)
+                if (_folderHistory_LeftPane != null)
                 {
-                    folderHistory_LeftPaneLocal.Click -= value1;
+                    _folderHistory_LeftPane.Click -= folderHistory_LeftPane_Click;
                 }
 
                 _folderHistory_LeftPane = value;
-                folderHistory_LeftPaneLocal = _folderHistory_LeftPane;
-                if (folderHistory_LeftPaneLocal is object)
+                if (_folderHistory_LeftPane != null)
                 {
-                    folderHistory_LeftPaneLocal.Click += value1;
+                    _folderHistory_LeftPane.Click += folderHistory_LeftPane_Click;
                 }
             }
         }
@@ -4863,18 +4461,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderTemporaryInternetFiles_LeftPane_Click;
-                ToolStripMenuItem folderTemporaryInternetFiles_LeftPaneLocal = _folderTemporaryInternetFiles_LeftPane;
-                if (folderTemporaryInternetFiles_LeftPaneLocal is object)
+                if (_folderTemporaryInternetFiles_LeftPane != null)
                 {
-                    folderTemporaryInternetFiles_LeftPaneLocal.Click -= value1;
+                    _folderTemporaryInternetFiles_LeftPane.Click -= folderTemporaryInternetFiles_LeftPane_Click;
                 }
 
                 _folderTemporaryInternetFiles_LeftPane = value;
-                folderTemporaryInternetFiles_LeftPaneLocal = _folderTemporaryInternetFiles_LeftPane;
-                if (folderTemporaryInternetFiles_LeftPaneLocal is object)
+                if (_folderTemporaryInternetFiles_LeftPane != null)
                 {
-                    folderTemporaryInternetFiles_LeftPaneLocal.Click += value1;
+                    _folderTemporaryInternetFiles_LeftPane.Click += folderTemporaryInternetFiles_LeftPane_Click;
                 }
             }
         }
@@ -4892,18 +4487,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderCookies_LeftPane_Click;
-                ToolStripMenuItem folderCookies_LeftPaneLocal = _folderCookies_LeftPane;
-                if (folderCookies_LeftPaneLocal is object)
+                if (_folderCookies_LeftPane != null)
                 {
-                    folderCookies_LeftPaneLocal.Click -= value1;
+                    _folderCookies_LeftPane.Click -= folderCookies_LeftPane_Click;
                 }
 
                 _folderCookies_LeftPane = value;
-                folderCookies_LeftPaneLocal = _folderCookies_LeftPane;
-                if (folderCookies_LeftPaneLocal is object)
+                if (_folderCookies_LeftPane != null)
                 {
-                    folderCookies_LeftPaneLocal.Click += value1;
+                    _folderCookies_LeftPane.Click += folderCookies_LeftPane_Click;
                 }
             }
         }
@@ -4921,18 +4513,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderWindows_LeftPane_Click;
-                ToolStripMenuItem folderWindows_LeftPaneLocal = _folderWindows_LeftPane;
-                if (folderWindows_LeftPaneLocal is object)
+                if (_folderWindows_LeftPane != null)
                 {
-                    folderWindows_LeftPaneLocal.Click -= value1;
+                    _folderWindows_LeftPane.Click -= folderWindows_LeftPane_Click;
                 }
 
                 _folderWindows_LeftPane = value;
-                folderWindows_LeftPaneLocal = _folderWindows_LeftPane;
-                if (folderWindows_LeftPaneLocal is object)
+                if (_folderWindows_LeftPane != null)
                 {
-                    folderWindows_LeftPaneLocal.Click += value1;
+                    _folderWindows_LeftPane.Click += folderWindows_LeftPane_Click;
                 }
             }
         }
@@ -4950,18 +4539,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderSystem_LeftPane_Click;
-                ToolStripMenuItem folderSystem_LeftPaneLocal = _folderSystem_LeftPane;
-                if (folderSystem_LeftPaneLocal is object)
+                if (_folderSystem_LeftPane != null)
                 {
-                    folderSystem_LeftPaneLocal.Click -= value1;
+                    _folderSystem_LeftPane.Click -= folderSystem_LeftPane_Click;
                 }
 
                 _folderSystem_LeftPane = value;
-                folderSystem_LeftPaneLocal = _folderSystem_LeftPane;
-                if (folderSystem_LeftPaneLocal is object)
+                if (_folderSystem_LeftPane != null)
                 {
-                    folderSystem_LeftPaneLocal.Click += value1;
+                    _folderSystem_LeftPane.Click += folderSystem_LeftPane_Click;
                 }
             }
         }
@@ -4979,18 +4565,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderSysWOW64_LeftPane_Click;
-                ToolStripMenuItem folderSysWOW64_LeftPaneLocal = _folderSysWOW64_LeftPane;
-                if (folderSysWOW64_LeftPaneLocal is object)
+                if (_folderSysWOW64_LeftPane != null)
                 {
-                    folderSysWOW64_LeftPaneLocal.Click -= value1;
+                    _folderSysWOW64_LeftPane.Click -= folderSysWOW64_LeftPane_Click;
                 }
 
                 _folderSysWOW64_LeftPane = value;
-                folderSysWOW64_LeftPaneLocal = _folderSysWOW64_LeftPane;
-                if (folderSysWOW64_LeftPaneLocal is object)
+                if (_folderSysWOW64_LeftPane != null)
                 {
-                    folderSysWOW64_LeftPaneLocal.Click += value1;
+                    _folderSysWOW64_LeftPane.Click += folderSysWOW64_LeftPane_Click;
                 }
             }
         }
@@ -5008,18 +4591,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderProgramFiles_LeftPane_Click;
-                ToolStripMenuItem folderProgramFiles_LeftPaneLocal = _folderProgramFiles_LeftPane;
-                if (folderProgramFiles_LeftPaneLocal is object)
+                if (_folderProgramFiles_LeftPane != null)
                 {
-                    folderProgramFiles_LeftPaneLocal.Click -= value1;
+                    _folderProgramFiles_LeftPane.Click -= folderProgramFiles_LeftPane_Click;
                 }
 
                 _folderProgramFiles_LeftPane = value;
-                folderProgramFiles_LeftPaneLocal = _folderProgramFiles_LeftPane;
-                if (folderProgramFiles_LeftPaneLocal is object)
+                if (_folderProgramFiles_LeftPane != null)
                 {
-                    folderProgramFiles_LeftPaneLocal.Click += value1;
+                    _folderProgramFiles_LeftPane.Click += folderProgramFiles_LeftPane_Click;
                 }
             }
         }
@@ -5037,18 +4617,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderProgramFilesx86_LeftPane_Click;
-                ToolStripMenuItem folderProgramFilesx86_LeftPaneLocal = _folderProgramFilesx86_LeftPane;
-                if (folderProgramFilesx86_LeftPaneLocal is object)
+                if (_folderProgramFilesx86_LeftPane != null)
                 {
-                    folderProgramFilesx86_LeftPaneLocal.Click -= value1;
+                    _folderProgramFilesx86_LeftPane.Click -= folderProgramFilesx86_LeftPane_Click;
                 }
 
                 _folderProgramFilesx86_LeftPane = value;
-                folderProgramFilesx86_LeftPaneLocal = _folderProgramFilesx86_LeftPane;
-                if (folderProgramFilesx86_LeftPaneLocal is object)
+                if (_folderProgramFilesx86_LeftPane != null)
                 {
-                    folderProgramFilesx86_LeftPaneLocal.Click += value1;
+                    _folderProgramFilesx86_LeftPane.Click += folderProgramFilesx86_LeftPane_Click;
                 }
             }
         }
@@ -5066,18 +4643,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.folderUserProfiles_LeftPane_Click;
-                ToolStripMenuItem folderUserProfiles_LeftPaneLocal = _folderUserProfiles_LeftPane;
-                if (folderUserProfiles_LeftPaneLocal is object)
+                if (_folderUserProfiles_LeftPane != null)
                 {
-                    folderUserProfiles_LeftPaneLocal.Click -= value1;
+                    _folderUserProfiles_LeftPane.Click -= folderUserProfiles_LeftPane_Click;
                 }
 
                 _folderUserProfiles_LeftPane = value;
-                folderUserProfiles_LeftPaneLocal = _folderUserProfiles_LeftPane;
-                if (folderUserProfiles_LeftPaneLocal is object)
+                if (_folderUserProfiles_LeftPane != null)
                 {
-                    folderUserProfiles_LeftPaneLocal.Click += value1;
+                    _folderUserProfiles_LeftPane.Click += folderUserProfiles_LeftPane_Click;
                 }
             }
         }
@@ -5109,21 +4683,17 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.checkboxShow_LeftPane_Click;
-                EventHandler value2 = this.checkboxShowHide_LeftPane_CheckedChanged;
-                ToolStripMenuItem checkboxShowHide_LeftPaneLocal = _checkboxShowHide_LeftPane;
-                if (checkboxShowHide_LeftPaneLocal is object)
+                if (_checkboxShowHide_LeftPane != null)
                 {
-                    checkboxShowHide_LeftPaneLocal.Click -= value1;
-                    checkboxShowHide_LeftPaneLocal.CheckedChanged -= value2;
+                    _checkboxShowHide_LeftPane.Click -= checkboxShow_LeftPane_Click;
+                    _checkboxShowHide_LeftPane.CheckedChanged -= checkboxShowHide_LeftPane_CheckedChanged;
                 }
 
                 _checkboxShowHide_LeftPane = value;
-                checkboxShowHide_LeftPaneLocal = _checkboxShowHide_LeftPane;
-                if (checkboxShowHide_LeftPaneLocal is object)
+                if (_checkboxShowHide_LeftPane != null)
                 {
-                    checkboxShowHide_LeftPaneLocal.Click += value1;
-                    checkboxShowHide_LeftPaneLocal.CheckedChanged += value2;
+                    _checkboxShowHide_LeftPane.Click += checkboxShow_LeftPane_Click;
+                    _checkboxShowHide_LeftPane.CheckedChanged += checkboxShowHide_LeftPane_CheckedChanged;
                 }
             }
         }
@@ -5141,18 +4711,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.checkboxShowSelected_LeftPane_Click;
-                ToolStripMenuItem checkboxShowSelected_LeftPaneLocal = _checkboxShowSelected_LeftPane;
-                if (checkboxShowSelected_LeftPaneLocal is object)
+                if (_checkboxShowSelected_LeftPane != null)
                 {
-                    checkboxShowSelected_LeftPaneLocal.Click -= value1;
+                    _checkboxShowSelected_LeftPane.Click -= checkboxShowSelected_LeftPane_Click;
                 }
 
                 _checkboxShowSelected_LeftPane = value;
-                checkboxShowSelected_LeftPaneLocal = _checkboxShowSelected_LeftPane;
-                if (checkboxShowSelected_LeftPaneLocal is object)
+                if (_checkboxShowSelected_LeftPane != null)
                 {
-                    checkboxShowSelected_LeftPaneLocal.Click += value1;
+                    _checkboxShowSelected_LeftPane.Click += checkboxShowSelected_LeftPane_Click;
                 }
             }
         }
@@ -5170,18 +4737,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.checkboxCopySelected_LeftPane_Click;
-                ToolStripMenuItem checkboxCopySelected_LeftPaneLocal = _checkboxCopySelected_LeftPane;
-                if (checkboxCopySelected_LeftPaneLocal is object)
+                if (_checkboxCopySelected_LeftPane != null)
                 {
-                    checkboxCopySelected_LeftPaneLocal.Click -= value1;
+                    _checkboxCopySelected_LeftPane.Click -= checkboxCopySelected_LeftPane_Click;
                 }
 
                 _checkboxCopySelected_LeftPane = value;
-                checkboxCopySelected_LeftPaneLocal = _checkboxCopySelected_LeftPane;
-                if (checkboxCopySelected_LeftPaneLocal is object)
+                if (_checkboxCopySelected_LeftPane != null)
                 {
-                    checkboxCopySelected_LeftPaneLocal.Click += value1;
+                    _checkboxCopySelected_LeftPane.Click += checkboxCopySelected_LeftPane_Click;
                 }
             }
         }
@@ -5199,18 +4763,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.checkboxClearSelected_LeftPane_Click;
-                ToolStripMenuItem checkboxClearSelected_LeftPaneLocal = _checkboxClearSelected_LeftPane;
-                if (checkboxClearSelected_LeftPaneLocal is object)
+                if (_checkboxClearSelected_LeftPane != null)
                 {
-                    checkboxClearSelected_LeftPaneLocal.Click -= value1;
+                    _checkboxClearSelected_LeftPane.Click -= checkboxClearSelected_LeftPane_Click;
                 }
 
                 _checkboxClearSelected_LeftPane = value;
-                checkboxClearSelected_LeftPaneLocal = _checkboxClearSelected_LeftPane;
-                if (checkboxClearSelected_LeftPaneLocal is object)
+                if (_checkboxClearSelected_LeftPane != null)
                 {
-                    checkboxClearSelected_LeftPaneLocal.Click += value1;
+                    _checkboxClearSelected_LeftPane.Click += checkboxClearSelected_LeftPane_Click;
                 }
             }
         }
@@ -5256,18 +4817,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.ToolStripButtonRefresh_Click;
-                ToolStripButton ToolStripButtonRefreshLocal = _ToolStripButtonRefresh;
-                if (ToolStripButtonRefreshLocal is object)
+                if (_ToolStripButtonRefresh != null)
                 {
-                    ToolStripButtonRefreshLocal.Click -= value1;
+                    _ToolStripButtonRefresh.Click -= ToolStripButtonRefresh_Click;
                 }
 
                 _ToolStripButtonRefresh = value;
-                ToolStripButtonRefreshLocal = _ToolStripButtonRefresh;
-                if (ToolStripButtonRefreshLocal is object)
+                if (_ToolStripButtonRefresh != null)
                 {
-                    ToolStripButtonRefreshLocal.Click += value1;
+                    _ToolStripButtonRefresh.Click += ToolStripButtonRefresh_Click;
                 }
             }
         }
@@ -5285,18 +4843,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.ToolStripButtonRefresh_LeftPane_Click;
-                ToolStripButton ToolStripButtonRefresh_LeftPaneLocal = _ToolStripButtonRefresh_LeftPane;
-                if (ToolStripButtonRefresh_LeftPaneLocal is object)
+                if (_ToolStripButtonRefresh_LeftPane != null)
                 {
-                    ToolStripButtonRefresh_LeftPaneLocal.Click -= value1;
+                    _ToolStripButtonRefresh_LeftPane.Click -= ToolStripButtonRefresh_LeftPane_Click;
                 }
 
                 _ToolStripButtonRefresh_LeftPane = value;
-                ToolStripButtonRefresh_LeftPaneLocal = _ToolStripButtonRefresh_LeftPane;
-                if (ToolStripButtonRefresh_LeftPaneLocal is object)
+                if (_ToolStripButtonRefresh_LeftPane != null)
                 {
-                    ToolStripButtonRefresh_LeftPaneLocal.Click += value1;
+                    _ToolStripButtonRefresh_LeftPane.Click += ToolStripButtonRefresh_LeftPane_Click;
                 }
             }
         }
@@ -5314,18 +4869,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.ToolStripButtonRefresh_RightPane_Click;
-                ToolStripButton ToolStripButtonRefresh_RightPaneLocal = _ToolStripButtonRefresh_RightPane;
-                if (ToolStripButtonRefresh_RightPaneLocal is object)
+                if (_ToolStripButtonRefresh_RightPane != null)
                 {
-                    ToolStripButtonRefresh_RightPaneLocal.Click -= value1;
+                    _ToolStripButtonRefresh_RightPane.Click -= ToolStripButtonRefresh_RightPane_Click;
                 }
 
                 _ToolStripButtonRefresh_RightPane = value;
-                ToolStripButtonRefresh_RightPaneLocal = _ToolStripButtonRefresh_RightPane;
-                if (ToolStripButtonRefresh_RightPaneLocal is object)
+                if (_ToolStripButtonRefresh_RightPane != null)
                 {
-                    ToolStripButtonRefresh_RightPaneLocal.Click += value1;
+                    _ToolStripButtonRefresh_RightPane.Click += ToolStripButtonRefresh_RightPane_Click;
                 }
             }
         }
@@ -5413,18 +4965,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.DesktopToolStripMenuItem_Click;
-                ToolStripMenuItem DesktopToolStripMenuItemLocal = _DesktopToolStripMenuItem;
-                if (DesktopToolStripMenuItemLocal is object)
+                if (_DesktopToolStripMenuItem != null)
                 {
-                    DesktopToolStripMenuItemLocal.Click -= value1;
+                    _DesktopToolStripMenuItem.Click -= DesktopToolStripMenuItem_Click;
                 }
 
                 _DesktopToolStripMenuItem = value;
-                DesktopToolStripMenuItemLocal = _DesktopToolStripMenuItem;
-                if (DesktopToolStripMenuItemLocal is object)
+                if (_DesktopToolStripMenuItem != null)
                 {
-                    DesktopToolStripMenuItemLocal.Click += value1;
+                    _DesktopToolStripMenuItem.Click += DesktopToolStripMenuItem_Click;
                 }
             }
         }
@@ -5442,18 +4991,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.UsersToolStripMenuItem_Click;
-                ToolStripMenuItem UsersToolStripMenuItemLocal = _UsersToolStripMenuItem;
-                if (UsersToolStripMenuItemLocal is object)
+                if (_UsersToolStripMenuItem != null)
                 {
-                    UsersToolStripMenuItemLocal.Click -= value1;
+                    _UsersToolStripMenuItem.Click -= UsersToolStripMenuItem_Click;
                 }
 
                 _UsersToolStripMenuItem = value;
-                UsersToolStripMenuItemLocal = _UsersToolStripMenuItem;
-                if (UsersToolStripMenuItemLocal is object)
+                if (_UsersToolStripMenuItem != null)
                 {
-                    UsersToolStripMenuItemLocal.Click += value1;
+                    _UsersToolStripMenuItem.Click += UsersToolStripMenuItem_Click;
                 }
             }
         }
@@ -5471,18 +5017,15 @@ namespace File_Explorer_PE
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.DrivesToolStripMenuItem_Click;
-                ToolStripMenuItem DrivesToolStripMenuItemLocal = _DrivesToolStripMenuItem;
-                if (DrivesToolStripMenuItemLocal is object)
+                if (_DrivesToolStripMenuItem != null)
                 {
-                    DrivesToolStripMenuItemLocal.Click -= value1;
+                    _DrivesToolStripMenuItem.Click -= DrivesToolStripMenuItem_Click;
                 }
 
                 _DrivesToolStripMenuItem = value;
-                DrivesToolStripMenuItemLocal = _DrivesToolStripMenuItem;
-                if (DrivesToolStripMenuItemLocal is object)
+                if (_DrivesToolStripMenuItem != null)
                 {
-                    DrivesToolStripMenuItemLocal.Click += value1;
+                    _DrivesToolStripMenuItem.Click += DrivesToolStripMenuItem_Click;
                 }
             }
         }
